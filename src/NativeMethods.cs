@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using Euresys.EGrabber;
-using Euresys.EGrabber.Exceptions;
 
 namespace Euresys.EGrabber.Internal
 {

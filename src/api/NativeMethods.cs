@@ -414,7 +414,7 @@ internal static partial class NativeMethods
     /// </summary>
     /// <param name="type">The INFO_DATATYPE the Eur_unexpected_data_type should be constructed with.</param>
     /// <param name="unexpected_data_typeBox">The newly created Eur_unexpected_data_type object</param>
-    public static void Eur_unexpected_data_type_create__from__INFO_DATATYPE(Euresys.EGrabber.Internal.INFO_DATATYPE type, out BoxRef<Eur_unexpected_data_type> unexpected_data_typeBox)
+    public static void Eur_unexpected_data_type_create__from__INFO_DATATYPE(Euresys.EGrabber.INFO_DATATYPE type, out BoxRef<Eur_unexpected_data_type> unexpected_data_typeBox)
     {
         System.Threading.Thread.BeginThreadAffinity();
         try
@@ -528,7 +528,7 @@ internal static partial class NativeMethods
     /// The GC_ERROR the Eur_gentl_error should be constructed with.
     /// </param>
     /// <param name="gentl_errorBox">The newly created Eur_gentl_error object</param>
-    public static void Eur_gentl_error_create__from__GC_ERROR(Euresys.EGrabber.Internal.GC_ERROR err, out BoxRef<Eur_gentl_error> gentl_errorBox)
+    public static void Eur_gentl_error_create__from__GC_ERROR(Euresys.EGrabber.GC_ERROR err, out BoxRef<Eur_gentl_error> gentl_errorBox)
     {
         System.Threading.Thread.BeginThreadAffinity();
         try
@@ -551,7 +551,7 @@ internal static partial class NativeMethods
     /// The const char* the Eur_gentl_error should be constructed with.
     /// </param>
     /// <param name="gentl_errorBox">The newly created Eur_gentl_error object</param>
-    public static void Eur_gentl_error_create__from__GC_ERROR__const_char_p(Euresys.EGrabber.Internal.GC_ERROR err, CString description, out BoxRef<Eur_gentl_error> gentl_errorBox)
+    public static void Eur_gentl_error_create__from__GC_ERROR__const_char_p(Euresys.EGrabber.GC_ERROR err, CString description, out BoxRef<Eur_gentl_error> gentl_errorBox)
     {
         System.Threading.Thread.BeginThreadAffinity();
         try
@@ -588,7 +588,7 @@ internal static partial class NativeMethods
     /// The GENAPI_ERROR_CODE the Eur_genapi_error should be constructed with.
     /// </param>
     /// <param name="genapi_errorBox">The newly created Eur_genapi_error object</param>
-    public static void Eur_genapi_error_create__from__GENAPI_ERROR_CODE(Euresys.EGrabber.Internal.GENAPI_ERROR_CODE code, out BoxRef<Eur_genapi_error> genapi_errorBox)
+    public static void Eur_genapi_error_create__from__GENAPI_ERROR_CODE(Euresys.EGrabber.GENAPI_ERROR_CODE code, out BoxRef<Eur_genapi_error> genapi_errorBox)
     {
         System.Threading.Thread.BeginThreadAffinity();
         try
@@ -629,7 +629,7 @@ internal static partial class NativeMethods
     /// </param>
     /// <param name="index">The size_t to call parameter_type() with.</param>
     /// <returns>The GENAPI_ERROR_PARAMETER_TYPE returned from parameter_type()</returns>
-    public static void Eur_genapi_error_parameter_type__from__size_t(BoxRef<Eur_genapi_error> genapi_errorBox, SizeT index, out Euresys.EGrabber.Internal.GENAPI_ERROR_PARAMETER_TYPE returnValue)
+    public static void Eur_genapi_error_parameter_type__from__size_t(BoxRef<Eur_genapi_error> genapi_errorBox, SizeT index, out Euresys.EGrabber.GENAPI_ERROR_PARAMETER_TYPE returnValue)
     {
         System.Threading.Thread.BeginThreadAffinity();
         try

@@ -3,10 +3,7 @@ namespace Euresys
     namespace EGrabber
     {
         using System;
-        using Euresys.EGrabber.Features;
         using Euresys.EGrabber.Internal;
-        using static Euresys.EGrabber.EGenTL.Symbols;
-        using static Euresys.EGrabber.Features.FeatureInterfaces;
 
         #region SystemModule
         public sealed class SystemModule : Module<TL_INFO_CMD>

@@ -1,4 +1,3 @@
-using Euresys.EGrabber.Internal.Callback;
 using System;
 
 namespace Euresys.EGrabber.Internal

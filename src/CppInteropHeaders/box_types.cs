@@ -1,0 +1,52 @@
+namespace Euresys.EGrabber.Internal
+{
+    // Marker types naming the native objects that a BoxRef<T> points to
+    class Eur_Buffer { }
+    class Eur_BufferIndexRange { }
+    class Eur_BufferInfo { }
+    class Eur_BusMemory { }
+    class Eur_CicData { }
+    class Eur_CxpDeviceData { }
+    class Eur_CxpInterfaceData { }
+    class Eur_DataStreamData { }
+    class Eur_DeviceErrorData { }
+    class Eur_EGenTL { }
+    class Eur_EGrabberBase { }
+    class Eur_EGrabberCameraInfo { }
+    class Eur_EGrabberDiscovery { }
+    class Eur_EGrabberInfo { }
+    class Eur_EGrabber_CallbackOnDemand { }
+    class Eur_GenTLMemory { }
+    class Eur_InfoCommandInfo { }
+    class Eur_IoToolboxData { }
+    class Eur_NewBufferData { }
+    class Eur_NvidiaRdmaMemory { }
+    class Eur_OneOfAll { }
+    class Eur_RemoteDeviceData { }
+    class Eur_UserMemory { }
+    class Eur_UserMemoryArray { }
+    class Eur_action_GenApiActionBuilder { }
+    class Eur_client_error { }
+    class Eur_cti_loading_error { }
+    class Eur_genapi_error { }
+    class Eur_gentl_error { }
+    class Eur_internal_error { }
+    class Eur_missing_gentl_symbol { }
+    class Eur_not_allowed { }
+    class Eur_query_GenApiQueryBuilder { }
+    class Eur_thread_error { }
+    class Eur_unexpected_data_size { }
+    class Eur_unexpected_data_type { }
+    class std_const_string { }
+    class std_exception { }
+    class std_logic_error { }
+    class std_map_std_string_std_string { }
+    class std_runtime_error { }
+    class std_string { }
+    class std_vector_BUFFER_HANDLE { }
+    class std_vector_EURESYS_EVENT_GET_DATA_ENTRY { }
+    class std_vector_PORT_HANDLE { }
+    class std_vector_PORT_REGISTER_STACK_ENTRY { }
+    class std_vector_char { }
+    class std_vector_std_string { }
+}
