@@ -1,0 +1,95 @@
+// Stand-in for Euresys' eGrabber native library (a simulation, not the real product): the
+// simulated GenTL system, its modules, their feature tables and their register spaces.
+#pragma once
+#include "common.h"
+#include <functional>
+#include <mutex>
+
+struct Feature {
+    enum Kind { Integer, Float, String, Enumeration, Boolean, Command, Register };
+    std::string name;
+    Kind kind = Integer;
+    bool writable = false;
+    int64_t value = 0, min = 0, max = 0; // Integer, Boolean, Register length
+    double fvalue = 0, fmin = 0, fmax = 0; // Float
+    std::string text;                       // String, Enumeration
+    std::vector<std::string> entries;       // Enumeration
+    std::vector<char> bytes;                // Register
+    bool declared = false;
+};
+
+struct System;
+
+struct Module {
+    explicit Module(const std::string &kind) : kind(kind), port(256) {}
+    virtual ~Module() = default;
+    virtual Info info(int cmd) = 0;
+
+    std::string kind; // System, Interface, Device, Stream or Remote
+    System *system = nullptr;
+    std::vector<Feature> features;
+    std::vector<uint8_t> port;
+    std::recursive_mutex mutex;
+    std::function<void(const std::string &)> changed; // told the name of each feature written
+
+    Feature &add(const std::string &name, Feature::Kind kind, bool writable);
+    Feature &addString(const std::string &name, const std::string &value, bool writable = false);
+    Feature &feature(const std::string &name);
+    Feature *find(const std::string &name);
+
+    int64_t getInteger(const std::string &name);
+    double getFloat(const std::string &name);
+    std::string getString(const std::string &name);
+    void setInteger(const std::string &name, int64_t value);
+    void setFloat(const std::string &name, double value);
+    void setString(const std::string &name, const std::string &value);
+    void execute(const std::string &name);
+
+    void readPort(uint64_t address, void *data, size_t size);
+    void writePort(uint64_t address, const void *data, size_t size);
+};
+
+struct Stream;
+struct Remote;
+
+struct Device : Module {
+    Device(Module *parent, int index);
+    Info info(int cmd) override;
+    int index;
+    std::string id;
+    std::unique_ptr<Remote> remote;
+    std::unique_ptr<Stream> stream;
+};
+
+struct Interface : Module {
+    Interface(System *system, int index);
+    Info info(int cmd) override;
+    int index;
+    std::string id;
+    std::vector<std::unique_ptr<Device>> devices;
+};
+
+// One producer: the system module and all that stands under it.
+struct System : Module {
+    explicit System(const std::string &path);
+    Info info(int cmd) override;
+    std::string path, model, tlType;
+    std::vector<std::unique_ptr<Interface>> interfaces;
+};
+
+System *asSystem(void *gentl);
+Module *asModule(void *handle);
+
+// The camera behind a device: its features are the remote device's.
+struct Remote : Module {
+    Remote(Device *device);
+    Info info(int cmd) override;
+    Device *device;
+};
+
+struct Stream : Module {
+    Stream(Device *device);
+    Info info(int cmd) override;
+    Device *device;
+    std::string id;
+};
