@@ -27,7 +27,7 @@ enum { GC_ERR_ERROR = -1001, GC_ERR_NOT_IMPLEMENTED = -1003, GC_ERR_INVALID_HAND
        GC_ERR_INVALID_INDEX = -1017, GC_ERR_INVALID_VALUE = -1019, GC_ERR_CUSTOM_GENAPI_ERROR = -10020 };
 
 enum { GENAPI_ERR_NODE_NOT_FOUND = 2, GENAPI_ERR_NO_INTERFACE = 3, GENAPI_ERR_ACCESS_READ_ONLY = 4,
-       GENAPI_ERR_ACCESS_WRITE_ONLY = 5, GENAPI_ERR_ENUM_ENTRY_NOT_FOUND = 19,
+       GENAPI_ERR_ACCESS_WRITE_ONLY = 5, GENAPI_ERR_REGISTER_LENGTH_MISMATCH = 14, GENAPI_ERR_ENUM_ENTRY_NOT_FOUND = 19,
        GENAPI_ERR_FLOAT_VALUE_TOO_SMALL = 48, GENAPI_ERR_FLOAT_VALUE_TOO_LARGE = 49,
        GENAPI_ERR_INT_VALUE_TOO_SMALL = 51, GENAPI_ERR_INT_VALUE_TOO_LARGE = 52,
        GENAPI_ERR_VAR_ALREADY_EXISTS = 54 };
@@ -112,14 +112,14 @@ InfoCommandInfo *infoAsCommandInfo(const Info &info);
     INFO_NUM(PRE##uint32_t##POST, PARAMS, CALL, uint32_t) \
     INFO_NUM(PRE##int64_t##POST, PARAMS, CALL, int64_t) \
     INFO_NUM(PRE##uint64_t##POST, PARAMS, CALL, uint64_t) \
-    INFO_NUM(PRE##size_t##POST, PARAMS, CALL, size_t) \
     INFO_NUM(PRE##float##POST, PARAMS, CALL, float) \
     INFO_NUM(PRE##double##POST, PARAMS, CALL, double) \
     INFO_NUM(PRE##bool8_t##POST, PARAMS, CALL, bool8_t) \
     INFO_NUM(PRE##void_ptr##POST, PARAMS, CALL, void *) \
     EXPORT int PRE##std_string##POST(UNPAREN PARAMS, std::string **out) \
         { return guard([&] { *out = infoAsString(CALL); }); } \
-    EXPORT int PRE##std_vector_char##POST(UNPAREN PARAMS, std::vector<char> **out) \
-        { return guard([&] { *out = infoAsBytes(CALL); }); } \
     EXPORT int PRE##InfoCommandInfo##POST(UNPAREN PARAMS, InfoCommandInfo **out) \
         { return guard([&] { *out = infoAsCommandInfo(CALL); }); }
+#define INFO_BYTES(PRE, POST, PARAMS, CALL) \
+    EXPORT int PRE##std_vector_char##POST(UNPAREN PARAMS, std::vector<char> **out) \
+        { return guard([&] { *out = infoAsBytes(CALL); }); }

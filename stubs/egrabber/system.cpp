@@ -348,3 +348,49 @@ Module *asModule(void *handle)
         throwGenTL(GC_ERR_INVALID_HANDLE, "null handle");
     return static_cast<Module *>(handle);
 }
+
+std::vector<std::string> Module::getStringList(const std::string &name)
+{
+    feature(name);
+    throwGenapi(GENAPI_ERR_NO_INTERFACE, name);
+}
+
+static Feature &registerFeature(Module &m, const std::string &name, size_t size)
+{
+    Feature &f = m.feature(name);
+    if (f.kind != Feature::Register)
+        throwGenapi(GENAPI_ERR_NO_INTERFACE, name);
+    if (size != f.bytes.size())
+        throwGenapi(GENAPI_ERR_REGISTER_LENGTH_MISMATCH, name, static_cast<int64_t>(size));
+    return f;
+}
+
+void Module::getRegister(const std::string &name, void *data, size_t size)
+{
+    std::lock_guard<std::recursive_mutex> lock(mutex);
+    Feature &f = registerFeature(*this, name, size);
+    std::memcpy(data, f.bytes.data(), size);
+}
+
+void Module::setRegister(const std::string &name, const void *data, size_t size)
+{
+    std::lock_guard<std::recursive_mutex> lock(mutex);
+    writable(*this, name);
+    Feature &f = registerFeature(*this, name, size);
+    std::memcpy(f.bytes.data(), data, size);
+}
+
+void Module::invalidate(const std::string &name)
+{
+    std::lock_guard<std::recursive_mutex> lock(mutex);
+    feature(name); // nothing is cached: the next read sees the current value
+}
+
+void Module::attachEvent(uint64_t eventId, const void *data, size_t size)
+{
+    if (!data && size)
+        throwGenTL(GC_ERR_INVALID_PARAMETER, "no event data");
+    std::lock_guard<std::recursive_mutex> lock(mutex);
+    const char *bytes = static_cast<const char *>(data);
+    events[eventId].assign(bytes, bytes + size);
+}

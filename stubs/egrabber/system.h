@@ -44,6 +44,12 @@ struct Module {
     void setFloat(const std::string &name, double value);
     void setString(const std::string &name, const std::string &value);
     void execute(const std::string &name);
+    std::vector<std::string> getStringList(const std::string &name);
+    void getRegister(const std::string &name, void *data, size_t size);
+    void setRegister(const std::string &name, const void *data, size_t size);
+    void invalidate(const std::string &name);
+    void attachEvent(uint64_t eventId, const void *data, size_t size);
+    std::map<uint64_t, std::vector<char>> events; // the data attached to each event id
 
     void readPort(uint64_t address, void *data, size_t size);
     void writePort(uint64_t address, const void *data, size_t size);
@@ -93,3 +99,33 @@ struct Stream : Module {
     Device *device;
     std::string id;
 };
+
+// What discovery reports of one grabber (or of an interface, a device or a stream alone).
+struct GrabberInfo {
+    System *gentl = nullptr;
+    int interfaceIndex = -1, deviceIndex = -1, streamIndex = -1;
+    std::string interfaceID, deviceID, streamID, deviceVendorName, deviceModelName, deviceDescription,
+        streamDescription, deviceUserID, tlType, firmwareStatus, fanStatus, licenseStatus;
+    bool isRemoteAvailable = false, isDeviceReadOnly = false;
+};
+
+// A camera and the grabbers that serve it.
+struct CameraInfo {
+    std::vector<GrabberInfo> grabbers;
+};
+
+// An opened grabber: the modules that its indices name, from the system down.
+struct Grabber {
+    Grabber(System *system, int interfaceIndex, int deviceIndex, int streamIndex, bool remoteRequired);
+    ~Grabber();
+    System *system;
+    Interface *interface = nullptr;
+    Device *device = nullptr;
+    Remote *remote = nullptr;
+    Stream *stream = nullptr;
+    Module *module(int which); // 0 System, 1 Interface, 2 Device, 3 Remote, 4 Stream
+    struct Callback { void (*function)(void *grabber, void *data, void *context); void *context; };
+    Callback callbacks[8] = {}; // NewBuffer, IoToolbox, Cic, DataStream, CxpInterface, DeviceError, CxpDevice, RemoteDevice
+};
+
+Grabber *asGrabber(void *grabber);
