@@ -32,6 +32,24 @@ Feature &Module::addString(const std::string &name, const std::string &value, bo
 {
     Feature &f = add(name, Feature::String, writable);
     f.text = value;
+    f.category = kind + "Control";
+    return f;
+}
+
+static Feature &addInteger(Module &m, const std::string &name, const std::string &category, int64_t value, int64_t min, int64_t max)
+{
+    Feature &f = m.add(name, Feature::Integer, true);
+    f.category = category;
+    f.value = value;
+    f.min = min;
+    f.max = max;
+    return f;
+}
+
+static Feature &addCommand(Module &m, const std::string &name, const std::string &category)
+{
+    Feature &f = m.add(name, Feature::Command, true);
+    f.category = category;
     return f;
 }
 
@@ -61,6 +79,8 @@ static Feature &writable(Module &m, const std::string &name)
 int64_t Module::getInteger(const std::string &name)
 {
     std::lock_guard<std::recursive_mutex> lock(mutex);
+    if (isQuery(name))
+        return queryInteger(*this, name);
     static const std::string length = ".Length";
     if (name.size() > length.size() && name.compare(name.size() - length.size(), length.size(), length) == 0) {
         Feature *reg = find(name.substr(0, name.size() - length.size()));
@@ -96,6 +116,8 @@ double Module::getFloat(const std::string &name)
 std::string Module::getString(const std::string &name)
 {
     std::lock_guard<std::recursive_mutex> lock(mutex);
+    if (isQuery(name))
+        return queryString(*this, name);
     Feature &f = feature(name);
     switch (f.kind) {
     case Feature::String:
@@ -167,6 +189,10 @@ void Module::setString(const std::string &name, const std::string &value)
 {
     {
         std::lock_guard<std::recursive_mutex> lock(mutex);
+        if (isAction(name)) {
+            runAction(*this, name, value);
+            return;
+        }
         Feature &f = writable(*this, name);
         switch (f.kind) {
         case Feature::String:
@@ -274,6 +300,7 @@ Info System::info(int cmd)
 Interface::Interface(System *sys, int index) : Module("Interface"), index(index)
 {
     system = sys;
+    parent = sys;
     id = sys->model + "-if" + std::to_string(index);
     addString("InterfaceID", id);
     for (int d = 0; d < 2; ++d)
@@ -290,10 +317,11 @@ Info Interface::info(int cmd)
     }
 }
 
-Device::Device(Module *parent, int index) : Module("Device"), index(index)
+Device::Device(Module *iface, int index) : Module("Device"), index(index)
 {
-    system = parent->system;
-    id = static_cast<Interface *>(parent)->id + "-dev" + std::to_string(index);
+    system = iface->system;
+    parent = iface;
+    id = static_cast<Interface *>(iface)->id + "-dev" + std::to_string(index);
     addString("DeviceID", id);
     remote = std::make_unique<Remote>(this);
     stream = std::make_unique<Stream>(this);
@@ -319,9 +347,26 @@ Info Device::info(int cmd)
 Remote::Remote(Device *device) : Module("Remote"), device(device)
 {
     system = device->system;
-    addString("DeviceVendorName", "Euresys");
-    addString("DeviceModelName", "Camera stand-in");
-    addString("DeviceUserID", "Camera" + std::to_string(device->index), true);
+    parent = device;
+    addString("DeviceVendorName", "Euresys").category = "DeviceControl";
+    addString("DeviceModelName", "Camera stand-in").category = "DeviceControl";
+    addString("DeviceUserID", "Camera" + std::to_string(device->index), true).category = "DeviceControl";
+    addInteger(*this, "Width", "ImageFormatControl", 64, 1, 4096);
+    addInteger(*this, "Height", "ImageFormatControl", 48, 1, 4096);
+    Feature &format = add("PixelFormat", Feature::Enumeration, true);
+    format.category = "ImageFormatControl";
+    format.entries = {"Mono8", "Mono16", "RGB8"};
+    format.text = "Mono8";
+    Feature &exposure = add("ExposureTime", Feature::Float, true);
+    exposure.category = "AcquisitionControl";
+    exposure.fvalue = 1000;
+    exposure.fmin = 1;
+    exposure.fmax = 1e6;
+    addCommand(*this, "AcquisitionStart", "AcquisitionControl");
+    addCommand(*this, "AcquisitionStop", "AcquisitionControl");
+    Feature &reg = add("UserData", Feature::Register, true);
+    reg.category = "UserSetControl";
+    reg.bytes.resize(16);
 }
 
 Info Remote::info(int cmd) { unknownCommand(cmd); }
@@ -329,6 +374,7 @@ Info Remote::info(int cmd) { unknownCommand(cmd); }
 Stream::Stream(Device *device) : Module("Stream"), device(device)
 {
     system = device->system;
+    parent = device;
     id = device->id + "-ds0";
     addString("StreamID", id);
 }
@@ -351,6 +397,9 @@ Module *asModule(void *handle)
 
 std::vector<std::string> Module::getStringList(const std::string &name)
 {
+    std::lock_guard<std::recursive_mutex> lock(mutex);
+    if (isQuery(name))
+        return queryList(*this, name);
     feature(name);
     throwGenapi(GENAPI_ERR_NO_INTERFACE, name);
 }

@@ -15,7 +15,9 @@ struct Feature {
     std::string text;                       // String, Enumeration
     std::vector<std::string> entries;       // Enumeration
     std::vector<char> bytes;                // Register
+    std::string category;
     bool declared = false;
+    const char *interfaceName() const;
 };
 
 struct System;
@@ -27,6 +29,7 @@ struct Module {
 
     std::string kind; // System, Interface, Device, Stream or Remote
     System *system = nullptr;
+    Module *parent = nullptr;
     std::vector<Feature> features;
     std::vector<uint8_t> port;
     std::recursive_mutex mutex;
@@ -82,6 +85,15 @@ struct System : Module {
     std::string path, model, tlType;
     std::vector<std::unique_ptr<Interface>> interfaces;
 };
+
+// Queries and actions: strings in the stand-in's own syntax that the feature getters and setters
+// recognise and answer from the module's feature table (genapi.cpp).
+bool isQuery(const std::string &name);
+int64_t queryInteger(Module &m, const std::string &query);
+std::string queryString(Module &m, const std::string &query);
+std::vector<std::string> queryList(Module &m, const std::string &query);
+bool isAction(const std::string &name);
+void runAction(Module &m, const std::string &action, const std::string &variable);
 
 System *asSystem(void *gentl);
 Module *asModule(void *handle);
