@@ -165,5 +165,8 @@ SET_CALLBACK(RemoteDevice, 7)
 
 EXPORT int Eur_EGrabber_CallbackOnDemand_shutdown(Grabber *g)
 {
-    return guard([&] { (void)g; });
+    return guard([&] {
+        if (g->stream)
+            g->stream->stop();
+    });
 }

@@ -13,7 +13,7 @@ enum { DEVICE_INFO_ID, DEVICE_INFO_VENDOR, DEVICE_INFO_MODEL, DEVICE_INFO_TLTYPE
        DEVICE_INFO_VERSION, DEVICE_INFO_TIMESTAMP_FREQUENCY };
 enum { DEVICE_ACCESS_STATUS_READWRITE = 1 };
 
-[[noreturn]] static void unknownCommand(int cmd)
+[[noreturn]] void unknownCommand(int cmd)
 {
     throwGenTL(GC_ERR_INVALID_PARAMETER, "unknown info command " + std::to_string(cmd));
 }
@@ -371,21 +371,6 @@ Remote::Remote(Device *device) : Module("Remote"), device(device)
 
 Info Remote::info(int cmd) { unknownCommand(cmd); }
 
-Stream::Stream(Device *device) : Module("Stream"), device(device)
-{
-    system = device->system;
-    parent = device;
-    id = device->id + "-ds0";
-    addString("StreamID", id);
-}
-
-Info Stream::info(int cmd)
-{
-    switch (cmd) {
-    case 0: return Info::str(id);
-    default: unknownCommand(cmd);
-    }
-}
 
 System *asSystem(void *gentl) { return static_cast<System *>(static_cast<Module *>(gentl)); }
 Module *asModule(void *handle)

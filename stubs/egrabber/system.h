@@ -2,8 +2,11 @@
 // simulated GenTL system, its modules, their feature tables and their register spaces.
 #pragma once
 #include "common.h"
+#include <condition_variable>
+#include <deque>
 #include <functional>
 #include <mutex>
+#include <thread>
 
 struct Feature {
     enum Kind { Integer, Float, String, Enumeration, Boolean, Command, Register };
@@ -95,6 +98,7 @@ std::vector<std::string> queryList(Module &m, const std::string &query);
 bool isAction(const std::string &name);
 void runAction(Module &m, const std::string &action, const std::string &variable);
 
+[[noreturn]] void unknownCommand(int cmd);
 System *asSystem(void *gentl);
 Module *asModule(void *handle);
 
@@ -105,12 +109,58 @@ struct Remote : Module {
     Device *device;
 };
 
+// What NewBufferData carries (Euresys_NewBufferData): the stream, the buffer and its user pointer.
+struct NewBufferData {
+    void *dsh, *bh, *userPointer;
+    uint64_t timestamp;
+    void *owner;
+    size_t ownerType, bufferId;
+};
+
+// One announced buffer of a data stream, and the frame it last received.
+struct Slot {
+    size_t index;
+    char *base;
+    size_t size;
+    void *userPointer;
+    bool owned;    // allocated by the stand-in (GenTL memory)
+    bool writable; // false for bus and NVIDIA RDMA memory, announced but never written
+    bool queued = false, delivered = false, incomplete = false;
+    uint64_t frameId = 0, timestamp = 0;
+    size_t width = 0, height = 0, filled = 0;
+    uint32_t pixelFormat = 0;
+};
+
 struct Stream : Module {
     Stream(Device *device);
+    ~Stream();
     Info info(int cmd) override;
     Device *device;
     std::string id;
+
+    std::mutex lock;
+    std::condition_variable wake;
+    std::vector<std::unique_ptr<Slot>> slots; // by buffer index; a revoked buffer leaves a hole
+    std::deque<Slot *> input, output;
+    std::thread camera;
+    bool acquiring = false, stopping = false, controlRemote = false, shouldRealloc = false;
+    int cancelPops = 0;
+    uint64_t frameCount = 0, delivered = 0, started = 0, lastTimestamp = 0;
+
+    size_t payloadSize();
+    void start(uint64_t frames, bool controlRemoteDevice);
+    void stop();
+    void run(uint64_t frames);
+    Slot &slot(size_t index);
+    NewBufferData dataOf(Slot &s);
+    Info bufferInfo(Slot &s, int cmd);
+    // The events of each frame, queued by the camera thread (events.cpp).
+    void queueFrameEvents(Slot &s);
 };
+
+uint32_t pixelFormatValue(const std::string &name);
+std::string pixelFormatName(uint64_t value);
+unsigned bitsPerPixel(uint32_t value);
 
 // What discovery reports of one grabber (or of an interface, a device or a stream alone).
 struct GrabberInfo {
