@@ -210,6 +210,7 @@ void Stream::run(uint64_t frames)
             s->delivered = true;
             ++delivered;
             queueFrameEvents(*s);
+            s->sequence = sequence++;
             output.push_back(s);
         }
         wake.notify_all();

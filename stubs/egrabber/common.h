@@ -60,6 +60,7 @@ struct Error {
 [[noreturn]] void throwError(int code, const std::string &what);
 void setLastError(const Error &e);
 int fail(const std::exception_ptr &e);
+void rethrowCallbackError();
 
 // Runs the body of an entry point: 0 on success, else the error becomes the thread's last error.
 template <class F> int guard(F &&body)

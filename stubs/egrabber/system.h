@@ -126,10 +126,31 @@ struct Slot {
     bool owned;    // allocated by the stand-in (GenTL memory)
     bool writable; // false for bus and NVIDIA RDMA memory, announced but never written
     bool queued = false, delivered = false, incomplete = false;
+    uint64_t sequence = 0; // its place among the events, once in the output queue
     uint64_t frameId = 0, timestamp = 0;
     size_t width = 0, height = 0, filled = 0;
     uint32_t pixelFormat = 0;
 };
+
+// The data of one event other than NewBuffer (Euresys_CicData and its siblings), and of a remote
+// device event (Euresys_RemoteDeviceData).
+struct EventData {
+    uint64_t timestamp;
+    uint32_t numid, context1, context2, context3;
+};
+struct RemoteDeviceData {
+    uint64_t timestamp;
+    uint32_t eventNs, eventId, size;
+    unsigned char data[1012];
+};
+struct Event {
+    uint64_t sequence;
+    EventData data;
+    RemoteDeviceData remote;
+};
+
+// Event types in the order of their OneOfAll positions (1 to 8) and of their filter bits.
+enum { NEW_BUFFER, IO_TOOLBOX, CIC, DATA_STREAM, CXP_INTERFACE, DEVICE_ERROR, CXP_DEVICE, REMOTE_DEVICE, EVENT_TYPES };
 
 struct Stream : Module {
     Stream(Device *device);
@@ -146,6 +167,9 @@ struct Stream : Module {
     bool acquiring = false, stopping = false, controlRemote = false, shouldRealloc = false;
     int cancelPops = 0;
     uint64_t frameCount = 0, delivered = 0, started = 0, lastTimestamp = 0;
+    bool enabled[EVENT_TYPES] = {true}; // NewBuffer events are enabled when a grabber is created
+    std::deque<Event> events[EVENT_TYPES]; // NewBuffer events are the buffers of the output queue
+    uint64_t cancelledEvents = 0, sequence = 0;
 
     size_t payloadSize();
     void start(uint64_t frames, bool controlRemoteDevice);
