@@ -25,6 +25,9 @@ struct Feature {
 
 struct System;
 
+// A pixel as 16-bit red, green, blue and alpha: what image conversions go through.
+struct Pixel { uint16_t r, g, b, a; };
+
 struct Module {
     explicit Module(const std::string &kind) : kind(kind), port(256) {}
     virtual ~Module() = default;
@@ -87,6 +90,7 @@ struct System : Module {
     Info info(int cmd) override;
     std::string path, model, tlType;
     std::vector<std::unique_ptr<Interface>> interfaces;
+    std::vector<std::vector<Pixel>> scratch; // the image conversions' buffer pool
 };
 
 // Queries and actions: strings in the stand-in's own syntax that the feature getters and setters
