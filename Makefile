@@ -5,7 +5,7 @@ STUBS := $(CURDIR)/stubs/build
 export EURESYS_EGRABBER_LIB64 := $(STUBS)
 export LD_LIBRARY_PATH := $(STUBS)$(if $(LD_LIBRARY_PATH),:$(LD_LIBRARY_PATH))
 
-.PHONY: test build stubs
+.PHONY: test build stubs example
 
 stubs:
 	$(MAKE) -C stubs
@@ -15,3 +15,6 @@ build: stubs
 
 test: build
 	dotnet test tests/Euresys.EGrabber.Tests --no-build
+
+example: stubs
+	dotnet run --project examples/Quickstart
