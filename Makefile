@@ -12,6 +12,7 @@ stubs:
 
 build: stubs
 	dotnet build tests/Euresys.EGrabber.Tests
+	dotnet build examples/Quickstart
 
 test: build
 	dotnet test tests/Euresys.EGrabber.Tests --no-build
