@@ -16,10 +16,8 @@ std::string standInFolder()
     return path.substr(0, path.find_last_of('/'));
 }
 
-EXPORT int std_string_create(std::string **out) { *out = new std::string(); return 0; }
 EXPORT int std_string_destroy(std::string *s) { delete s; return 0; }
 EXPORT int std_string_c_str(std::string *s, const char **out) { *out = s->c_str(); return 0; }
-EXPORT int std_string_assign__from__const_char_p(std::string *s, const char *str) { s->assign(str); return 0; }
 EXPORT int from_box_std_string__from__const_char_pp__size_t_p(std::string *s, const char **data, size_t *size)
 {
     *data = s->data();
@@ -34,33 +32,14 @@ EXPORT int std_vector_std_string_at__from__size_t(std::vector<std::string> *v, s
     return guard([&] { *out = newString(v->at(pos)); });
 }
 
-EXPORT int std_vector_char_create(std::vector<char> **out) { *out = new std::vector<char>(); return 0; }
 EXPORT int std_vector_char_destroy(std::vector<char> *v) { delete v; return 0; }
-EXPORT int std_vector_char_size(std::vector<char> *v, size_t *out) { *out = v->size(); return 0; }
-EXPORT int std_vector_char_push_back__from__char(std::vector<char> *v, char c) { v->push_back(c); return 0; }
-EXPORT int std_vector_char_at__from__size_t(std::vector<char> *v, size_t pos, char *out)
-{
-    return guard([&] { *out = v->at(pos); });
-}
 EXPORT int from_box_std_vector_char__from__const_char_pp__size_t_p(std::vector<char> *v, const char **data, size_t *size)
 {
     *data = v->data();
     *size = v->size();
     return 0;
 }
-EXPORT int to_box_std_vector_char__from__const_char_p__size_t(const char *data, size_t size, std::vector<char> **out)
-{
-    *out = new std::vector<char>(data, data + size);
-    return 0;
-}
 
-typedef std::map<std::string, std::string> StringMap;
-EXPORT int std_map_std_string_std_string_destroy(StringMap *m) { delete m; return 0; }
-EXPORT int std_map_std_string_std_string_size(StringMap *m, size_t *out) { *out = m->size(); return 0; }
-EXPORT int std_map_std_string_std_string_at__from__std_string(StringMap *m, std::string *key, std::string **out)
-{
-    return guard([&] { *out = newString(m->at(*key)); });
-}
 
 Info Info::str(const std::string &s)
 {
