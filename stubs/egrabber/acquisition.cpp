@@ -479,42 +479,32 @@ EXPORT int Eur_EGrabber_CallbackOnDemand_flushBuffers__from__ACQ_QUEUE_TYPE(Grab
         st->wake.notify_all();
     });
 }
-EXPORT int Eur_EGrabber_CallbackOnDemand_resetBufferQueue(Grabber *g)
+// Queues the range's buffers to the input queue; with reset, after taking every buffer out of
+// both queues first.
+static int queueRange(Grabber *g, const BufferIndexRange *r, bool reset)
 {
     return guard([&] {
         Stream *st = streamOf(g);
         std::lock_guard<std::mutex> guard(st->lock);
         for (auto &s : st->slots)
-            if (s)
+            if (s && reset)
                 dequeue(st, s.get());
-        for (auto &s : st->slots)
-            if (s)
-                queue(st, *s);
+        BufferIndexRange all{0, st->slots.size(), false};
+        const BufferIndexRange &range = r ? *r : all;
+        for (size_t i = 0; i < range.end - range.begin; ++i)
+            if (r || st->slots[i])
+                queue(st, st->slot(indexAt(range, i)));
         st->wake.notify_all();
     });
 }
+EXPORT int Eur_EGrabber_CallbackOnDemand_resetBufferQueue(Grabber *g) { return queueRange(g, nullptr, true); }
 EXPORT int Eur_EGrabber_CallbackOnDemand_resetBufferQueue__from__Eur_BufferIndexRange(Grabber *g, BufferIndexRange *r)
 {
-    return guard([&] {
-        Stream *st = streamOf(g);
-        std::lock_guard<std::mutex> guard(st->lock);
-        for (auto &s : st->slots)
-            if (s)
-                dequeue(st, s.get());
-        for (size_t i = 0; i < r->end - r->begin; ++i)
-            queue(st, st->slot(indexAt(*r, i)));
-        st->wake.notify_all();
-    });
+    return queueRange(g, r, true);
 }
 EXPORT int Eur_EGrabber_CallbackOnDemand_queue__from__Eur_BufferIndexRange(Grabber *g, BufferIndexRange *r)
 {
-    return guard([&] {
-        Stream *st = streamOf(g);
-        std::lock_guard<std::mutex> guard(st->lock);
-        for (size_t i = 0; i < r->end - r->begin; ++i)
-            queue(st, st->slot(indexAt(*r, i)));
-        st->wake.notify_all();
-    });
+    return queueRange(g, r, false);
 }
 EXPORT int Eur_EGrabber_CallbackOnDemand_revoke__from__Eur_BufferIndexRange(Grabber *g, BufferIndexRange *r)
 {

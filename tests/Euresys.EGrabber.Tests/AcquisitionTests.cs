@@ -157,7 +157,7 @@ namespace Euresys.EGrabber.Tests
         }
 
         [Fact]
-        public void AcquisitionErrorsComeBackTyped()
+        public async Task AcquisitionErrorsComeBackTyped()
         {
             using (var gentl = new EGenTL())
             using (var grabber = new EGrabber(gentl))
@@ -167,7 +167,7 @@ namespace Euresys.EGrabber.Tests
                 var waiting = Task.Run(() => Assert.Throws<GenTLError>(() => grabber.Pop()));
                 System.Threading.Thread.Sleep(100);
                 grabber.CancelPop();
-                Assert.Equal(GC_ERROR.GC_ERR_ABORT, waiting.Result.GcError);
+                Assert.Equal(GC_ERROR.GC_ERR_ABORT, (await waiting).GcError);
                 grabber.Start();
                 try
                 {

@@ -84,7 +84,7 @@ namespace Euresys.EGrabber.Tests
         }
 
         [Fact]
-        public void ProcessesEventsAsynchronouslyUntilCancelled()
+        public async Task ProcessesEventsAsynchronouslyUntilCancelled()
         {
             using (var gentl = new EGenTL())
             using (var grabber = new EGrabber(gentl))
@@ -101,14 +101,14 @@ namespace Euresys.EGrabber.Tests
                 grabber.Start(4);
                 SpinWait.SpinUntil(() => Volatile.Read(ref count) == 4, 5000);
                 cancel.Cancel();
-                Assert.True(processing.Wait(5000));
+                await processing.WaitAsync(TimeSpan.FromSeconds(5));
                 grabber.Stop();
                 Assert.Equal(4, count);
             }
         }
 
         [Fact]
-        public void EventErrorsComeBackTyped()
+        public async Task EventErrorsComeBackTyped()
         {
             using (var gentl = new EGenTL())
             using (var grabber = new EGrabber(gentl))
@@ -119,7 +119,7 @@ namespace Euresys.EGrabber.Tests
                 var waiting = Task.Run(() => Assert.Throws<GenTLError>(() => grabber.ProcessEvent(EventType.NewBufferData)));
                 Thread.Sleep(100);
                 grabber.CancelEvent(EventType.NewBufferData);
-                Assert.Equal(GC_ERROR.GC_ERR_ABORT, waiting.Result.GcError);
+                Assert.Equal(GC_ERROR.GC_ERR_ABORT, (await waiting).GcError);
 
                 grabber.RegisterEventCallback<NewBufferData>((g, data) =>
                 {
