@@ -364,6 +364,7 @@ Remote::Remote(Device *device) : Module("Remote"), device(device)
     exposure.fmax = 1e6;
     addCommand(*this, "AcquisitionStart", "AcquisitionControl");
     addCommand(*this, "AcquisitionStop", "AcquisitionControl");
+    add("ChunkModeActive", Feature::Boolean, true).category = "ChunkDataControl";
     Feature &reg = add("UserData", Feature::Register, true);
     reg.category = "UserSetControl";
     reg.bytes.resize(16);

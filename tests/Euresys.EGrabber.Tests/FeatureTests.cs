@@ -20,6 +20,11 @@ namespace Euresys.EGrabber.Tests
                 Assert.Equal(128L, grabber.Grabbers[0].Remote.Get<long>("Width"));
                 remote.Set<double>("ExposureTime", 2500.5);
                 Assert.Equal(2500.5, remote.Get<double>("ExposureTime"));
+                grabber.Grabbers[0].Remote.Set<float>("ExposureTime", 1250.25f);
+                Assert.Equal(1250.25f, remote.Get<float>("ExposureTime"));
+                remote.Set("ChunkModeActive", true);
+                Assert.True(grabber.Grabbers[0].Remote.Get<bool>("ChunkModeActive"));
+                Assert.Equal((byte)128, remote.Get<byte>("Width"));
                 grabber.Grabbers[0].Remote.Set("DeviceUserID", "Left");
                 Assert.Equal("Left", remote.Get<string>("DeviceUserID"));
                 remote.Set("PixelFormat", "RGB8");
