@@ -141,6 +141,19 @@ namespace Euresys.EGrabber.Tests
                 grabber.Stop();
                 Assert.Equal(GENAPI_ERROR_CODE.GENAPI_ERR_INT_VALUE_TOO_LARGE, error.GenapiErrorCode);
                 Assert.Equal(new object[] { "Width", 99999L }, error.Parameters);
+
+                grabber.RegisterEventCallback<NewBufferData>((g, data) =>
+                {
+                    using (new ScopedBuffer(g, data))
+                        g.Pop(10);
+                });
+                grabber.Start(1);
+                Assert.Throws<GenTLError>(() => grabber.ProcessEvent(EventType.NewBufferData, 1000));
+                grabber.Stop();
+                grabber.RegisterEventCallback<NewBufferData>((g, data) => throw new InvalidOperationException("boom"));
+                grabber.Start(1);
+                Assert.Contains("boom", Assert.Throws<StdException>(() => grabber.ProcessEvent(EventType.NewBufferData, 1000)).Message);
+                grabber.Stop();
             }
         }
     }
