@@ -218,7 +218,11 @@ Grabber::Grabber(System *system, int i, int d, int s, bool remoteRequired) : sys
     (void)remoteRequired; // every simulated device has its camera
 }
 
-Grabber::~Grabber() = default;
+Grabber::~Grabber()
+{
+    if (stream)
+        stream->stop(); // a grabber that goes away stops its acquisition
+}
 
 Module *Grabber::module(int which)
 {

@@ -170,7 +170,7 @@ struct Stream : Module {
     std::thread camera;
     bool acquiring = false, stopping = false, controlRemote = false, shouldRealloc = false;
     int cancelPops = 0;
-    uint64_t frameCount = 0, delivered = 0, started = 0, lastTimestamp = 0;
+    uint64_t delivered = 0, started = 0, lastTimestamp = 0;
     bool enabled[EVENT_TYPES] = {true}; // NewBuffer events are enabled when a grabber is created
     std::deque<Event> events[EVENT_TYPES]; // NewBuffer events are the buffers of the output queue
     uint64_t cancelledEvents = 0, sequence = 0;
