@@ -148,7 +148,7 @@ namespace Euresys.EGrabber.Tests
                         g.Pop(10);
                 });
                 grabber.Start(1);
-                Assert.Throws<GenTLError>(() => grabber.ProcessEvent(EventType.NewBufferData, 1000));
+                Assert.Equal(GC_ERROR.GC_ERR_TIMEOUT, Assert.Throws<GenTLError>(() => grabber.ProcessEvent(EventType.NewBufferData, 1000)).GcError);
                 grabber.Stop();
                 grabber.RegisterEventCallback<NewBufferData>((g, data) => throw new InvalidOperationException("boom"));
                 grabber.Start(1);

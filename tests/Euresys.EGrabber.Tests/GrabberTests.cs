@@ -1,3 +1,4 @@
+using System;
 using Euresys.EGrabber;
 using Xunit;
 
@@ -56,6 +57,8 @@ namespace Euresys.EGrabber.Tests
             using (var gentl = new EGenTL())
             {
                 Assert.Equal(GC_ERROR.GC_ERR_INVALID_INDEX, Assert.Throws<GenTLError>(() => new EGrabber(gentl, 0, 5)).GcError);
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
                 using (var grabber = new EGrabber(gentl))
                 {
                     Assert.Throws<UnexpectedDataType>(() => grabber.Device.GetInfo<long>(DEVICE_INFO_CMD.DEVICE_INFO_ID));

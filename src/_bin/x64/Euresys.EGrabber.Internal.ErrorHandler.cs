@@ -270,7 +270,7 @@ internal static class ErrorHandler
         {
             using(var description = new AllocCString(e.Description))
             {
-                NativeMethods.Eur_gentl_error_create__from__GC_ERROR__const_char_p(GC_ERROR.GC_ERR_BUSY, description, out err.Box);
+                NativeMethods.Eur_gentl_error_create__from__GC_ERROR__const_char_p(e.GcError, description, out err.Box);
                 NativeMethods.Eur_Internal_lastCallbackError_set__from__Eur_gentl_error(err);
             }
         }

@@ -111,7 +111,8 @@ namespace Euresys.EGrabber
 
         private void FreeUnmanagedResources()
         {
-            NativeMethods.Eur_EGrabber_CallbackOnDemand_shutdown(Box);
+            if (Box is not null && !Box.IsNull())
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_shutdown(Box);
             FreeUserPointers();
         }
 
@@ -119,6 +120,7 @@ namespace Euresys.EGrabber
         {
             FreeUnmanagedResources();
             _egrabber.Dispose();
+            _eventCallbacks?.Free();
             GC.SuppressFinalize(this);
         }
 
@@ -513,9 +515,10 @@ namespace Euresys.EGrabber
                     }
                     catch (GenTLError ex)
                     {
-                        if (ex.GcError == GC_ERROR.GC_ERR_ABORT)
+                        cancelTaskTokenSource.Cancel();
+                        if (ex.GcError != GC_ERROR.GC_ERR_ABORT)
                         {
-                            cancelTaskTokenSource.Cancel();
+                            throw;
                         }
                     }
                     catch (ClientError)
@@ -524,6 +527,8 @@ namespace Euresys.EGrabber
                     }
                     catch
                     {
+                        cancelTaskTokenSource.Cancel();
+                        throw;
                     }
                 }
 
@@ -649,6 +654,12 @@ namespace Euresys.EGrabber
 
                 _grabber = grabber;
                 _callbackHandle = helper.SetCallback(_grabber, OnEvent);
+            }
+
+            public void Free()
+            {
+                if (_callbackHandle.IsAllocated)
+                    _callbackHandle.Free();
             }
 
             public void RegisterEventCallback(Action<EGrabber, TEventData>? callback)
@@ -894,6 +905,18 @@ namespace Euresys.EGrabber
                 _deviceErrorEventCallback = new EventCallback<Eur_DeviceErrorData, DeviceErrorData>(grabber);
                 _cxpDeviceEventCallback = new EventCallback<Eur_CxpDeviceData, CxpDeviceData>(grabber);
                 _remoteDeviceEventCallback = new EventCallback<Eur_RemoteDeviceData, RemoteDeviceData>(grabber);
+            }
+
+            public void Free()
+            {
+                _newBufferEventCallback?.Free();
+                _dataStreamEventCallback?.Free();
+                _ioToolboxEventCallback?.Free();
+                _cicEventCallback?.Free();
+                _cxpInterfaceEventCallback?.Free();
+                _deviceErrorEventCallback?.Free();
+                _cxpDeviceEventCallback?.Free();
+                _remoteDeviceEventCallback?.Free();
             }
 
             public void Register(Action<EGrabber, NewBufferData> callback)
