@@ -1,395 +1,1327 @@
-namespace Euresys.EGrabber {
-    public static class Constants {
-        public const ulong GENTL_INFINITE = 0xFFFFffffFFFFffff;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
 
-        /// <summary>
-        /// 	Base of the pre-defined values for remote device event IDs.
-        /// </summary>
-        public const ulong EVENT_DATA_NUMID_CUSTOM_BASE = 0x8000;
+using Euresys.EGrabber.Internal;
 
-        /// <summary>
-        /// 	Default quality when saving a JPEG image without specifying the quality parameter.
-        /// </summary>
-        public const int IMAGE_SAVE_TO_DISK_DEFAULT_QUALITY = 50;
+namespace Euresys.EGrabber
+{
+    public sealed class EGrabber : IDisposable
+    {
+        private readonly EGenTL _genTL;
 
-        public const int MEMENTO_VERBOSITY_CRITICAL = 1;
-        public const int MEMENTO_VERBOSITY_ERROR    = 2;
-        public const int MEMENTO_VERBOSITY_WARNING  = 3;
-        public const int MEMENTO_VERBOSITY_NOTICE   = 4;
-        public const int MEMENTO_VERBOSITY_INFO     = 5;
-        public const int MEMENTO_VERBOSITY_DEBUG    = 6;
-        public const int MEMENTO_VERBOSITY_VERBOSE  = 7;
-    }
+        private SystemModule? _systemModule;
+        private InterfaceModule? _interfaceModule;
+        private DeviceModule? _deviceModule;
+        private RemoteModule? _remoteModule;
+        private StreamModule? _streamModule;
 
-    /// <summary>
-    /// The BUFFER_INFO_CMD specifies which information is required to perform the data buffer operations. 
-    /// </summary>
-    public enum BUFFER_INFO_CMD {
-        BUFFER_INFO_BASE                  =                    0,
-        BUFFER_INFO_SIZE                  =                    1,
-        BUFFER_INFO_USER_PTR              =                    2,
-        BUFFER_INFO_TIMESTAMP             =                    3,
-        BUFFER_INFO_NEW_DATA              =                    4,
-        BUFFER_INFO_IS_QUEUED             =                    5,
-        BUFFER_INFO_IS_ACQUIRING          =                    6,
-        BUFFER_INFO_IS_INCOMPLETE         =                    7,
-        BUFFER_INFO_TLTYPE                =                    8,
-        BUFFER_INFO_SIZE_FILLED           =                    9,
-        BUFFER_INFO_WIDTH                 =                    10,
-        BUFFER_INFO_HEIGHT                =                    11,
-        BUFFER_INFO_XOFFSET               =                    12,
-        BUFFER_INFO_YOFFSET               =                    13,
-        BUFFER_INFO_XPADDING              =                    14,
-        BUFFER_INFO_YPADDING              =                    15,
-        BUFFER_INFO_FRAMEID               =                    16,
-        BUFFER_INFO_IMAGEPRESENT          =                    17,
-        BUFFER_INFO_IMAGEOFFSET           =                    18,
-        BUFFER_INFO_PAYLOADTYPE           =                    19,
-        BUFFER_INFO_PIXELFORMAT           =                    20,
-        BUFFER_INFO_PIXELFORMAT_NAMESPACE =                    21,
-        BUFFER_INFO_DELIVERED_IMAGEHEIGHT =                    22,
-        BUFFER_INFO_DELIVERED_CHUNKPAYLOADSIZE =               23,
-        BUFFER_INFO_CHUNKLAYOUTID         =                    24,
-        BUFFER_INFO_FILENAME              =                    25,
-        BUFFER_INFO_PIXEL_ENDIANNESS      =                    26,
-        BUFFER_INFO_DATA_SIZE             =                    27,
-        BUFFER_INFO_TIMESTAMP_NS          =                    28,
-        BUFFER_INFO_DATA_LARGER_THAN_BUFFER =                  29,
-        BUFFER_INFO_CONTAINS_CHUNKDATA    =                    30,
-        BUFFER_INFO_CUSTOM_ID             =                    1000, 
-        BUFFER_INFO_CUSTOM_START_OF_SCAN  =                    1001,
-        BUFFER_INFO_CUSTOM_END_OF_SCAN    =                    1002,
-        BUFFER_INFO_CUSTOM_EVENT_TIMESTAMP =                   1005, 
-        BUFFER_INFO_CUSTOM_CXP_STREAMID   =                    1006,
-        BUFFER_INFO_CUSTOM_CXP_TAPG       =                    1007,
-        BUFFER_INFO_CUSTOM_CXP_FLAGS      =                    1008, 
-        BUFFER_INFO_CUSTOM_LINE_PITCH     =                    1010, 
-         
-        BUFFER_INFO_CUSTOM_STREAM_LINE_WIDTH = 1012, 
-        BUFFER_INFO_CUSTOM_STREAM_LINE_PITCH = 1013, 
-        BUFFER_INFO_CUSTOM_STREAM_STRIPE_HEIGHT = 1014, 
-        BUFFER_INFO_CUSTOM_STREAM_STRIPE_PITCH = 1015, 
-        BUFFER_INFO_CUSTOM_STREAM_STRIPE_ARRANGEMENT = 1016, 
-        BUFFER_INFO_CUSTOM_CUSTOM_LOGIC_STATUS = 1019, 
-        BUFFER_INFO_CUSTOM_STREAM_STRIPE_OFFSET = 1020, 
-        BUFFER_INFO_CUSTOM_STREAM_BLOCK_HEIGHT = 1021, 
-        BUFFER_INFO_CUSTOM_LLE_LINES_PER_IMAGE = 1024, 
-        BUFFER_INFO_CUSTOM_ALIGNMENT      =                    1026,
-        BUFFER_INFO_CUSTOM_PART_SIZE      =                    1027,
-        BUFFER_INFO_CUSTOM_NUM_PARTS      =                    1028,
-        BUFFER_INFO_CUSTOM_NUM_DELIVERED_PARTS = 1029, 
-        BUFFER_INFO_CUSTOM_PART_TIMESTAMPS = 1030, 
-        BUFFER_INFO_CUSTOM_BUFFER_METADATA_0 = 1039, 
-        BUFFER_INFO_CUSTOM_BUFFER_METADATA_1 = 1040, 
-        BUFFER_INFO_CUSTOM_BUFFER_METADATA_2 = 1045, 
-        BUFFER_INFO_CUSTOM_BUFFER_METADATA_3 = 1046, 
-        BUFFER_INFO_CUSTOM_HAS_BUFFER_METADATA = 1049, 
-        BUFFER_INFO_CUSTOM_HAS_LINE_METADATA = 1050, 
-        BUFFER_INFO_CUSTOM_LINE_METADATA_BASE = 1051, 
-        BUFFER_INFO_CUSTOM_METADATA_CONTENT_0 = 1052, 
+        private EventCallbackClass? _eventCallbacks;
 
-        BUFFER_INFO_CUSTOM_METADATA_CONTENT_1 = 1053, 
-        BUFFER_INFO_CUSTOM_METADATA_CONTENT_2 = 1054, 
-        BUFFER_INFO_CUSTOM_METADATA_CONTENT_3 = 1055, 
-    }
+        readonly ScopedBoxRef<Eur_EGrabber_CallbackOnDemand> _egrabber = new ScopedBoxRef<Eur_EGrabber_CallbackOnDemand>();
 
-    /// <summary>
-    /// The BUFFER_PART_INFO_CMD specifies which information is required to perform the data part operations.
-    /// </summary>
-    internal enum BUFFER_PART_INFO_CMD {
-        BUFFER_PART_INFO_BASE             =   0,
-        BUFFER_PART_INFO_DATA_SIZE        =   1,
-        BUFFER_PART_INFO_DATA_TYPE        =   2,
-        BUFFER_PART_INFO_DATA_FORMAT      =   3,
-        BUFFER_PART_INFO_DATA_FORMAT_NAMESPACE =  4,
-        BUFFER_PART_INFO_WIDTH            =   5,
-        BUFFER_PART_INFO_HEIGHT           =   6,
-        BUFFER_PART_INFO_XOFFSET          =   7,
-        BUFFER_PART_INFO_YOFFSET          =   8,
-        BUFFER_PART_INFO_XPADDING         =   9,
-        BUFFER_PART_INFO_SOURCE_ID        =   10,
-        BUFFER_PART_INFO_DELIVERED_IMAGEHEIGHT = 11,
-        BUFFER_PART_INFO_CUSTOM_ID        =   1000, 
-    }
+        // Management of user buffer memory
+        readonly HashSet<nint> _userPointers = new HashSet<nint>();
 
-    /// <summary>
-    /// The DEVICE_INFO_CMD specifies which information is required to perform the device operations. 
-    /// </summary>
-    public enum DEVICE_INFO_CMD {
-        DEVICE_INFO_ID                    =                    0,
-        DEVICE_INFO_VENDOR                =                    1,
-        DEVICE_INFO_MODEL                 =                    2,
-        DEVICE_INFO_TLTYPE                =                    3,
-        DEVICE_INFO_DISPLAYNAME           =                    4,
-        DEVICE_INFO_ACCESS_STATUS         =                    5,
-        DEVICE_INFO_USER_DEFINED_NAME     =                    6,
-        DEVICE_INFO_SERIAL_NUMBER         =                    7,
-        DEVICE_INFO_VERSION               =                    8,
-        DEVICE_INFO_TIMESTAMP_FREQUENCY   =                    9,
-        DEVICE_INFO_CUSTOM_ID             =                    1000,
-        DEVICE_INFO_CUSTOM_DEVICE_DESCRIPTION =                1070, 
-    }
+        public EGrabber(
+            EGenTL gentl,
+            int interfaceIndex = 0,
+            int deviceIndex = 0,
+            int dataStreamIndex = 0,
+            DEVICE_ACCESS_FLAGS deviceOpenFlags = DEVICE_ACCESS_FLAGS.DEVICE_ACCESS_CONTROL,
+            bool remoteRequired = true)
+        {
+            _genTL = gentl;
 
-    /// <summary>
-    /// The DEVICE_ACCESS_FLAGS specifies the kind of access required when opening a device. 
-    /// </summary>
-    public enum DEVICE_ACCESS_FLAGS {
-        DEVICE_ACCESS_UNKNOWN            =                    0,
-        DEVICE_ACCESS_NONE               =                    1,
-        DEVICE_ACCESS_READONLY           =                    2,
-        DEVICE_ACCESS_CONTROL            =                    3,
-        DEVICE_ACCESS_EXCLUSIVE          =                    4,
-        DEVICE_ACCESS_CUSTOM_ID          =                    1000,
-        DEVICE_ACCESS_CUSTOM_READONLY_DEVICE_READONLY_STREAM = 1001,
-        DEVICE_ACCESS_CUSTOM_SERIAL_COMMUNICATION = 1002
-    }
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_create__from__Eur_EGenTL__int__int__int__DEVICE_ACCESS_FLAGS__bool8_t(
+                _genTL.Box,
+                interfaceIndex,
+                deviceIndex,
+                dataStreamIndex,
+                deviceOpenFlags,
+                remoteRequired,
+                out _egrabber.Box);
 
-    /// <summary>
-    /// The DEVICE_ACCESS_STATUS specifies which access mode is given for the requested device.
-    /// </summary>
-    public enum DEVICE_ACCESS_STATUS {
-        DEVICE_ACCESS_STATUS_UNKNOWN      =                    0,
-        DEVICE_ACCESS_STATUS_READWRITE    =                    1,
-        DEVICE_ACCESS_STATUS_READONLY     =                    2,
-        DEVICE_ACCESS_STATUS_NOACCESS     =                    3,
-        DEVICE_ACCESS_STATUS_BUSY         =                    4,
-        DEVICE_ACCESS_STATUS_OPEN_READWRITE =                  5,
-        DEVICE_ACCESS_STATUS_OPEN_READONLY =                   6,
-        DEVICE_ACCESS_STATUS_CUSTOM_ID    =                    1000
-    }
+            SetupEventCallbacks();
+            SetupModules();
+        }
 
-    /// <summary>
-    /// The EVENT_INFO_CMD specifies which information is required to perform the event operations. 
-    /// </summary>
-    internal enum EVENT_INFO_CMD {
-        EVENT_EVENT_TYPE                  =                    0,
-        EVENT_NUM_IN_QUEUE                =                    1,
-        EVENT_NUM_FIRED                   =                    2,
-        EVENT_SIZE_MAX                    =                    3,
-        EVENT_INFO_DATA_SIZE_MAX          =                    4,
-        EVENT_INFO_CUSTOM_ID              =                    1000, 
-    }
+        public EGrabber(
+            EGrabberInfo grabberInfo,
+            DEVICE_ACCESS_FLAGS deviceOpenFlags = DEVICE_ACCESS_FLAGS.DEVICE_ACCESS_CONTROL,
+            bool remoteRequired = true)
+        {
+            _genTL = grabberInfo.GenTL;
 
-    /// <summary>
-    /// The EVENT_DATA_INFO_CMD specifies which information is required to perform the data event operations. 
-    /// </summary>
-    internal enum EVENT_DATA_INFO_CMD {
-        EVENT_DATA_ID                     =                    0,
-        EVENT_DATA_VALUE                  =                    1,
-        EVENT_DATA_NUMID                  =                    2,
-        EVENT_DATA_CUSTOM_ID              =                    1000,
-        EVENT_DATA_CUSTOM_TIMESTAMP       =                    1001,
-        EVENT_DATA_CUSTOM_CONTEXT_1       =                    1002,
-        EVENT_DATA_CUSTOM_CONTEXT_2       =                    1003,
-        EVENT_DATA_CUSTOM_CONTEXT_3       =                    1004
-    }
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_create__from__Eur_EGrabberInfo__DEVICE_ACCESS_FLAGS__bool8_t(
+                grabberInfo.Box,
+                deviceOpenFlags,
+                remoteRequired,
+                out _egrabber.Box);
 
-    /// <summary>
-    /// The EVENT_TYPE describes the type of event signaled by an event handle or the type of events to register.
-    /// </summary>
-    internal enum EVENT_TYPE {
-        EVENT_ERROR                       =                    0,
-        EVENT_NEW_BUFFER                  =                    1,
-        EVENT_FEATURE_INVALIDATE          =                    2,
-        EVENT_FEATURE_CHANGE              =                    3,
-        EVENT_REMOTE_DEVICE               =                    4,
-        EVENT_MODULE                      =                    5,
-        EVENT_CUSTOM_ID                   =                    1000,
-        EVENT_CUSTOM_IO_TOOLBOX           =                    1001,
-        EVENT_CUSTOM_CIC                  =                    1002,
-        EVENT_CUSTOM_DATASTREAM           =                    1003,
-        EVENT_CUSTOM_CXP_INTERFACE        =                    1004,
-        EVENT_CUSTOM_DEVICE_ERROR         =                    1005,
-        EVENT_CUSTOM_CXP_DEVICE           =                    1006, 
-    }
+            SetupEventCallbacks();
+            SetupModules();
+        }
 
-    public enum EVENT_DATA_NUMID : ulong {
-        EVENT_DATA_NUMID_CUSTOM_BASE =                        0x8000,
-        EVENT_DATA_NUMID_IO_TOOLBOX_LIN1 =                    0x8000, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_LIN2 =                    0x8001, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_LIN3 =                    0x8002, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_LIN4 =                    0x8003, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_LIN5 =                    0x8004, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_LIN6 =                    0x8005, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_LIN7 =                    0x8006, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_LIN8 =                    0x8007, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_QDC1 =                    0x8080, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_QDC1_DIR =                0x8081, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_QDC2 =                    0x8082, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_QDC2_DIR =                0x8083, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_QDC3 =                    0x8084, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_QDC3_DIR =                0x8085, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_QDC4 =                    0x8086, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_QDC4_DIR =                0x8087, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DIV1 =                    0x8100, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DIV2 =                    0x8101, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DIV3 =                    0x8102, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DIV4 =                    0x8103, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_MDV1 =                    0x8180, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_MDV2 =                    0x8181, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_MDV3 =                    0x8182, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_MDV4 =                    0x8183, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DEL1_1 =                  0x8200, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DEL1_2 =                  0x8201, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DEL2_1 =                  0x8202, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DEL2_2 =                  0x8203, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DEL3_1 =                  0x8204, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DEL3_2 =                  0x8205, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DEL4_1 =                  0x8206, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DEL4_2 =                  0x8207, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_USER_EVENT_1 =              0x8300, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_USER_EVENT_2 =            0x8301, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_USER_EVENT_3 =            0x8302, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_USER_EVENT_4 =            0x8303, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_C2C1 =                    0x8320, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_C2C2 =                    0x8321, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_C2C3 =                    0x8322, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_EIN1 =                    0x8380, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_EIN2 =                    0x8381, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT1 =                    0x83A0, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT2 =                    0x83A1, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT3 =                    0x83A2, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT4 =                    0x83A3, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT5 =                    0x83A4, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT6 =                    0x83A5, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT7 =                    0x83A6, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT8 =                    0x83A7, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT9 =                    0x83A8, 
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT10 =                   0x83A9,
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT11 =                   0x83AA,
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT12 =                   0x83AB,
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT13 =                   0x83AC,
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT14 =                   0x83AD,
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT15 =                   0x83AE,
-        EVENT_DATA_NUMID_IO_TOOLBOX_DLT16 =                   0x83AF,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CRC_ERROR_CXP_A =      0x8280,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CRC_ERROR_CXP_B =      0x8281,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CRC_ERROR_CXP_C =      0x8282,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CRC_ERROR_CXP_D =      0x8283,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CRC_ERROR_CXP_E =      0x8284,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CRC_ERROR_CXP_F =      0x8285,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CRC_ERROR_CXP_G =      0x8286,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CRC_ERROR_CXP_H =      0x8287,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_DETECTED_CXP_A = 0xC000,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_DETECTED_CXP_B = 0xC001,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_DETECTED_CXP_C = 0xC002,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_DETECTED_CXP_D = 0xC003,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_DETECTED_CXP_E = 0xC004,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_DETECTED_CXP_F = 0xC005,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_DETECTED_CXP_G = 0xC006,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_DETECTED_CXP_H = 0xC007,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_UNDETECTED_CXP_A = 0xC010,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_UNDETECTED_CXP_B = 0xC011,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_UNDETECTED_CXP_C = 0xC012,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_UNDETECTED_CXP_D = 0xC013,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_UNDETECTED_CXP_E = 0xC014,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_UNDETECTED_CXP_F = 0xC015,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_UNDETECTED_CXP_G = 0xC016,
-        EVENT_DATA_NUMID_CXP_INTERFACE_CONNECTION_UNDETECTED_CXP_H = 0xC017,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_0_READY =       0xC020,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_1_READY =       0xC021,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_2_READY =       0xC022,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_3_READY =       0xC023,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_4_READY =       0xC024,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_5_READY =       0xC025,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_6_READY =       0xC026,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_7_READY =       0xC027,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_0_LOST =        0xC030,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_1_LOST =        0xC031,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_2_LOST =        0xC032,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_3_LOST =        0xC033,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_4_LOST =        0xC034,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_5_LOST =        0xC035,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_6_LOST =        0xC036,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_7_LOST =        0xC037,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_0_CONFIGURING = 0xC080,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_1_CONFIGURING = 0xC081,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_2_CONFIGURING = 0xC082,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_3_CONFIGURING = 0xC083,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_4_CONFIGURING = 0xC084,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_5_CONFIGURING = 0xC085,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_6_CONFIGURING = 0xC086,
-        EVENT_DATA_NUMID_CXP_INTERFACE_DEVICE_7_CONFIGURING = 0xC087,
-        EVENT_DATA_NUMID_CIC_CAMERA_TRIGGER_RISING_EDGE = 0x8041,
-        EVENT_DATA_NUMID_CIC_CAMERA_TRIGGER_FALLING_EDGE = 0x8042,
-        EVENT_DATA_NUMID_CIC_STROBE_RISING_EDGE = 0x8043,
-        EVENT_DATA_NUMID_CIC_STROBE_FALLING_EDGE = 0x8044,
-        EVENT_DATA_NUMID_CIC_ALLOW_NEXT_CYCLE = 0x8045,
-        EVENT_DATA_NUMID_CIC_DISCARDED_CIC_TRIGGER = 0x8046,
-        EVENT_DATA_NUMID_CIC_PENDING_CIC_TRIGGER = 0x8047,
-        EVENT_DATA_NUMID_CIC_CXP_TRIGGER_ACK = 0x8048,
-        EVENT_DATA_NUMID_CIC_CXP_TRIGGER_RESEND = 0x8049,
-        EVENT_DATA_NUMID_CIC_TRIGGER = 0x804a,
-        EVENT_DATA_NUMID_CXP_DEVICE_LINK_TRIGGER = 0x804d,
-        EVENT_DATA_NUMID_DATASTREAM_START_OF_CAMERA_READOUT = 0x8061,
-        EVENT_DATA_NUMID_DATASTREAM_END_OF_CAMERA_READOUT = 0x8062,
-        EVENT_DATA_NUMID_DATASTREAM_START_OF_SCAN = 0x8063,
-        EVENT_DATA_NUMID_DATASTREAM_END_OF_SCAN = 0x8064,
-        EVENT_DATA_NUMID_DATASTREAM_REJECTED_FRAME = 0x8065,
-        EVENT_DATA_NUMID_DATASTREAM_REJECTED_SCAN = 0x8066,
-        EVENT_DATA_NUMID_DATASTREAM_TRIGGER_TO_CAMERA_READOUT_TIMEOUT = 0x8067,
-        EVENT_DATA_NUMID_DATASTREAM_CAMERA_READOUT_TIMEOUT = 0x8068,
-        EVENT_DATA_NUMID_DATASTREAM_BROKEN_FRAME =            0x8069,
-        EVENT_DATA_NUMID_DATASTREAM_LOST_FRAMES = 0xc060,
-        EVENT_DATA_NUMID_DATASTREAM_CANCELLED_FRAMES = 0xc061,
-        EVENT_DATA_NUMID_DATASTREAM_INCOMPLETE_FRAME = 0xc062,
-        EVENT_DATA_NUMID_DATASTREAM_FAILURE = 0xc063, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_STREAM_PACKET_SIZE_ERROR =          0xC040, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_STREAM_PACKET_FIFO_OVERFLOW =       0xC041, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_CAMERA_TRIGGER_OVERRUN=             0xC042, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_DID_NOT_RECEIVE_TRIGGER_ACK=        0xC043, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_TRIGGER_PACKET_RETRY_ERROR =        0xC044, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_INPUT_STREAM_FIFO_HALF_FULL=        0xC045, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_INPUT_STREAM_FIFO_FULL =            0xC046, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_IMAGE_HEADER_ERROR =                0xC047, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_MIG_AXI_WRITE_ERROR =               0xC048, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_MIG_AXI_READ_ERROR =                0xC049, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_PACKET_WITH_UNEXPECTED_TAG =        0xC04A, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_FILL_LEVEL_ABOVE_IL_SOS_REJECTED =  0xC04B, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_FILL_LEVEL_ABOVE_AF_EARLY_EOS =     0xC04C, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_EXTERNAL_TRIGGER_REQS_TOO_CLOSE =   0xC04D, 
-        EVENT_DATA_NUMID_DEVICE_ERROR_STREAM_PACKET_ARBITER_ERROR =       0xC04E,
-    }
+        public EGrabber(
+            EGrabberCameraInfo cameraInfo,
+            DEVICE_ACCESS_FLAGS deviceOpenFlags = DEVICE_ACCESS_FLAGS.DEVICE_ACCESS_CONTROL)
+        {
+            _genTL = cameraInfo.GenTL;
 
-    public enum EVENT_SPECIFIC_CIC_DISCARDED_CIC_TRIGGER {
-        EVENT_SPECIFIC_CIC_DISCARDED_CIC_TRIGGER_IMAGE_BUFFER_FULL = 0x1,
-        EVENT_SPECIFIC_CIC_DISCARDED_CIC_TRIGGER_FRAME_STORE_FULL = 0x1,
-        EVENT_SPECIFIC_CIC_DISCARDED_CIC_TRIGGER_CYCLE_NOT_COMPLETED = 0x2,
-        EVENT_SPECIFIC_CIC_DISCARDED_CIC_TRIGGER_MAX_PENDING_TRIGGER = 0x4,
-        EVENT_SPECIFIC_CIC_DISCARDED_CIC_TRIGGER_DATASTREAM_IDLE = 0x8
-    }
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_create__from__Eur_EGrabberCameraInfo__DEVICE_ACCESS_FLAGS(
+                cameraInfo.Box,
+                deviceOpenFlags,
+                out _egrabber.Box);
 
-    public enum EVENT_SPECIFIC_CIC_PENDING_CIC_TRIGGER {
-        EVENT_SPECIFIC_CIC_PENDING_CIC_TRIGGER_IMAGE_BUFFER_FULL = 0x1,
-        EVENT_SPECIFIC_CIC_PENDING_CIC_TRIGGER_FRAME_STORE_FULL = 0x1,
-        EVENT_SPECIFIC_CIC_PENDING_CIC_TRIGGER_CYCLE_NOT_COMPLETED = 0x2
-    }
+            SetupEventCallbacks();
+            SetupModules();
+        }
 
-    public enum EVENT_SPECIFIC_DATASTREAM_END_OF_SCAN {
-        EVENT_SPECIFIC_DATASTREAM_END_OF_SCAN_SOFTWARE_TRIGGER = 0x2,
-        EVENT_SPECIFIC_DATASTREAM_END_OF_SCAN_HARDWARE_TRIGGER = 0x4,
-        EVENT_SPECIFIC_DATASTREAM_END_OF_SCAN_AUTOMATIC = 0x8,
-        EVENT_SPECIFIC_DATASTREAM_END_OF_SCAN_DS_STOP_ACQUISITION = 0x10,
-        EVENT_SPECIFIC_DATASTREAM_END_OF_SCAN_IMAGE_BUFFER_ALMOST_FULL = 0x20,
-        EVENT_SPECIFIC_DATASTREAM_END_OF_SCAN_FRAME_STORE_ALMOST_FULL = 0x20
-    }
+        ~EGrabber()
+        {
+            FreeUnmanagedResources();
+        }
 
-    public enum EVENT_SPECIFIC_DATASTREAM_REJECTED_FRAME {
-        EVENT_SPECIFIC_DATASTREAM_REJECTED_FRAME_IMAGE_BUFFER_FULL = 0x1, 
-        EVENT_SPECIFIC_DATASTREAM_REJECTED_FRAME_FRAME_STORE_FULL = 0x1,  
-        EVENT_SPECIFIC_DATASTREAM_REJECTED_FRAME_DATASTREAM_IDLE = 0x2,
-        EVENT_SPECIFIC_DATASTREAM_REJECTED_FRAME_FRAME_STORE_OVERFLOW = 0x4
-    }
+        public override string ToString()
+        {
+            var parts = new List<string>();
+            if (System is not null)
+            {
+                parts.Add(System.Get<string>("TLID"));
+                if (Interface is not null)
+                {
+                    parts.Add(Interface.Get<string>("InterfaceID"));
+                    if (Device is not null)
+                    {
+                        parts.Add(Device.Get<string>("DeviceID"));
+                        if (Stream is not null)
+                        {
+                            parts.Add(Stream.Get<string>("StreamID"));
+                        }
+                    }
+                }
+            }
+            return string.Join("/", parts);
+        }
 
-    public enum EVENT_SPECIFIC_DATASTREAM_START_OF_SCAN {
-        EVENT_SPECIFIC_DATASTREAM_START_OF_SCAN_SOFTWARE_TRIGGER = 0x2,
-        EVENT_SPECIFIC_DATASTREAM_START_OF_SCAN_HARDWARE_TRIGGER = 0x4,
-        EVENT_SPECIFIC_DATASTREAM_START_OF_SCAN_IMMEDIATE = 0x8
-    }
+        private void FreeUnmanagedResources()
+        {
+            if (Box is not null && !Box.IsNull())
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_shutdown(Box);
+            FreeUserPointers();
+        }
 
-    public enum EVENT_REMOTE_DEVICE_NAMESPACE {
-        EVENT_CUSTOM_REMOTE_DEVICE_NAMESPACE_GENICAM = 0, 
-        EVENT_CUSTOM_REMOTE_DEVICE_NAMESPACE_COAXPRESS = 1, 
-        EVENT_CUSTOM_REMOTE_DEVICE_NAMESPACE_DEVICE_SPECIFIC = 2, 
+        public void Dispose()
+        {
+            FreeUnmanagedResources();
+            _egrabber.Dispose();
+            _eventCallbacks?.Free();
+            GC.SuppressFinalize(this);
+        }
+
+        private void SetupEventCallbacks()
+        {
+            _eventCallbacks = new EventCallbackClass(this);
+        }
+
+        private void SetupModules()
+        {
+            _systemModule = HasSystem ? new SystemModule(this) : null;
+            _interfaceModule = HasInterface ? new InterfaceModule(this) : null;
+            _deviceModule = HasDevice ? new DeviceModule(this) : null;
+            _remoteModule = HasRemote ? new RemoteModule(this) : null;
+            _streamModule = HasStream ? new StreamModule(this) : null;
+        }
+
+        public BufferIndexRange ReallocBuffers(ulong bufferCount, ulong bufferSize = 0)
+        {
+            using (var bufferIndexRange = new ScopedBoxRef<Eur_BufferIndexRange>())
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_reallocBuffers__from__size_t__size_t(
+                    Box,
+                    SizeT.FromUlong(bufferCount),
+                    SizeT.FromUlong(bufferSize),
+                    out bufferIndexRange.Box);
+
+                FreeUserPointers();
+
+                return new BufferIndexRange(bufferIndexRange.Transfer());
+            }
+        }
+
+        public BufferIndexRange AnnounceAndQueue(Memory memory)
+        {
+            return memory.AnnounceAndQueue(this);
+        }
+
+        public BufferIndexRange AnnounceAndQueue(GenTLMemory memory, ulong bufferCount = 1)
+        {
+            return memory.AnnounceAndQueue(this, bufferCount);
+        }
+
+        public BufferIndexRange AnnounceAndQueue(UserMemoryArray memory, bool reverse)
+        {
+            return memory.AnnounceAndQueue(this, reverse);
+        }
+
+        public void FlushBuffers(ACQ_QUEUE_TYPE operation = ACQ_QUEUE_TYPE.ACQ_QUEUE_ALL_TO_INPUT)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_flushBuffers__from__ACQ_QUEUE_TYPE(Box, operation);
+        }
+
+        public void ResetBufferQueue(BufferIndexRange? bufferIndexRange = null)
+        {
+            if (bufferIndexRange is null)
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_resetBufferQueue(Box);
+            else
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_resetBufferQueue__from__Eur_BufferIndexRange(
+                    Box,
+                    bufferIndexRange.Box);
+        }
+
+        public void Queue(BufferIndexRange bufferIndexRange)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_queue__from__Eur_BufferIndexRange(Box, bufferIndexRange.Box);
+        }
+
+        public void Revoke(BufferIndexRange bufferIndexRange)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_revoke__from__Eur_BufferIndexRange(Box, bufferIndexRange.Box);
+        }
+
+        public void Start(ulong frameCount = ulong.MaxValue, bool controlRemoteDevice = true)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_start__from__uint64_t__bool8_t(
+                Box,
+                frameCount,
+                controlRemoteDevice);
+        }
+
+        public void Stop()
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_stop(Box);
+        }
+
+        public ulong Width
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getWidth(Box, out SizeT width);
+                return width;
+            }
+        }
+
+        public ulong Height
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getHeight(Box, out SizeT height);
+                return height;
+            }
+        }
+
+        public ulong PayloadSize
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getPayloadSize(Box, out SizeT payloadSize);
+                return payloadSize;
+            }
+        }
+
+        public string PixelFormat
+        {
+            get
+            {
+                using (var pixelFormat = new ScopedBoxRef<std_string>())
+                {
+                    NativeMethods.Eur_EGrabber_CallbackOnDemand_getPixelFormat(Box, out pixelFormat.Box);
+                    return pixelFormat.Box.AsString();
+                }
+            }
+        }
+        // ## GETTER ##
+        public T GetBufferInfo<T>(ulong bufferIndex, BUFFER_INFO_CMD cmd)
+        {
+            if (GetBufferInfoClass.P is not IGetBufferInfo<T> helper)
+                throw new InvalidOperationException($"EGrabber.GetBufferInfo does not support type {typeof(T).Name}");
+            return helper.GetInfo(this, SizeT.FromUlong(bufferIndex), cmd);
+        }
+        public NewBufferData GetBufferData(ulong bufferIndex)
+        {
+            using (var newBufferData = new ScopedBoxRef<Eur_NewBufferData>())
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferData__from__size_t(
+                    Box,
+                    SizeT.FromUlong(bufferIndex),
+                    out newBufferData.Box);
+                return new NewBufferData(newBufferData.Box);
+            }
+        }
+
+        // ## COMMAND ##
+        public void RunScript(string script)
+        {
+            using (var scriptCStr = new AllocCString(script))
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_runScript__from__const_char_p(Box, scriptCStr);
+            }
+        }
+
+        public void InterruptScript(string scriptId)
+        {
+            using (var scriptIdCStr = new AllocCString(scriptId))
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_interruptScript__from__const_char_p(Box, scriptIdCStr);
+            }
+        }
+
+        public void Memento(string text, byte verbosity = 5, byte kind = 0)
+        {
+            using (var textCStr = new AllocCString(text))
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_memento__from__unsigned_char__unsigned_char__const_char_p(
+                    Box,
+                    verbosity,
+                    kind,
+                    textCStr);
+            }
+        }
+
+        public void MementoWaveUp(byte eventIdentifier, byte kind = 0)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_mementoWaveUp__from__unsigned_char__unsigned_char(
+                Box, kind, eventIdentifier);
+        }
+
+        public void MementoWaveDown(byte eventIdentifier, byte kind = 0)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_mementoWaveDown__from__unsigned_char__unsigned_char(
+                Box, kind, eventIdentifier);
+        }
+
+        public void MementoWaveReset(byte eventIdentifier, byte kind = 0)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_mementoWaveReset__from__unsigned_char__unsigned_char(
+                Box, kind, eventIdentifier);
+        }
+
+        public void MementoWaveValue(byte eventIdentifier, ulong value, byte kind = 0)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_mementoWaveValue__from__unsigned_char__unsigned_char__uint64_t(
+                Box, kind, eventIdentifier, value);
+        }
+
+        public void MementoWaveNoValue(byte eventIdentifier, byte kind = 0)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_mementoWaveNoValue__from__unsigned_char__unsigned_char(
+                Box, kind, eventIdentifier);
+        }
+
+        public NewBufferData Pop(ulong timeout = ulong.MaxValue)
+        {
+            using (ScopedBoxRef<Eur_NewBufferData> newBufferData = new ScopedBoxRef<Eur_NewBufferData>())
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_pop__from__uint64_t(Box, timeout, out newBufferData.Box);
+                return new NewBufferData(newBufferData);
+            }
+        }
+
+        public void CancelPop()
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_cancelPop(Box);
+        }
+
+        static readonly Dictionary<EventType, EventTypeOperations> _eventNameLookup = new Dictionary<EventType, EventTypeOperations>
+        {
+            {
+                EventType.DataStreamData, new EventTypeOperations
+                {
+                    enableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__DataStreamData,
+                    disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__DataStreamData,
+                    flushEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__DataStreamData,
+                    eventFilter = () =>
+                    {
+                        NativeMethods.Eur_getEventFilter__on__DataStreamData(out SizeT eventFilter);
+                        return eventFilter;
+                    }
+                }
+            },
+            {
+                EventType.NewBufferData, new EventTypeOperations
+                {
+                    enableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__NewBufferData,
+                    disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__NewBufferData,
+                    flushEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__NewBufferData,
+                    eventFilter = () =>
+                    {
+                        NativeMethods.Eur_getEventFilter__on__NewBufferData(out SizeT eventFilter);
+                        return eventFilter;
+                    }
+                }
+            },
+            {
+                EventType.IoToolboxData, new EventTypeOperations
+                {
+                    enableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__IoToolboxData,
+                    disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__IoToolboxData,
+                    flushEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__IoToolboxData,
+                    eventFilter = () =>
+                    {
+                        NativeMethods.Eur_getEventFilter__on__IoToolboxData(out SizeT eventFilter);
+                        return eventFilter;
+                    }
+                }
+            },
+            {
+                EventType.CicData, new EventTypeOperations
+                {
+                    enableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__CicData,
+                    disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__CicData,
+                    flushEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__CicData,
+                    eventFilter = () =>
+                    {
+                        NativeMethods.Eur_getEventFilter__on__CicData(out SizeT eventFilter);
+                        return eventFilter;
+                    }
+                }
+            },
+            {
+                EventType.CxpInterfaceData, new EventTypeOperations
+                {
+                    enableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__CxpInterfaceData,
+                    disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__CxpInterfaceData,
+                    flushEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__CxpInterfaceData,
+                    eventFilter = () =>
+                    {
+                        NativeMethods.Eur_getEventFilter__on__CxpInterfaceData(out SizeT eventFilter);
+                        return eventFilter;
+                    }
+                }
+            },
+            {
+                EventType.DeviceErrorData, new EventTypeOperations
+                {
+                    enableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__DeviceErrorData,
+                    disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__DeviceErrorData,
+                    flushEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__DeviceErrorData,
+                    eventFilter = () =>
+                    {
+                        NativeMethods.Eur_getEventFilter__on__DeviceErrorData(out SizeT eventFilter);
+                        return eventFilter;
+                    }
+                }
+            },
+            {
+                EventType.CxpDeviceData, new EventTypeOperations
+                {
+                    enableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__CxpDeviceData,
+                    disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__CxpDeviceData,
+                    flushEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__CxpDeviceData,
+                    eventFilter = () =>
+                    {
+                        NativeMethods.Eur_getEventFilter__on__CxpDeviceData(out SizeT eventFilter);
+                        return eventFilter;
+                    }
+                }
+            },
+            {
+                EventType.RemoteDeviceData, new EventTypeOperations
+                {
+                    enableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__RemoteDeviceData,
+                    disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__RemoteDeviceData,
+                    flushEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__RemoteDeviceData,
+                    eventFilter = () =>
+                    {
+                        NativeMethods.Eur_getEventFilter__on__RemoteDeviceData(out SizeT eventFilter);
+                        return eventFilter;
+                    }
+                }
+            },
+            {
+                EventType.All, new EventTypeOperations
+                {
+                    enableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__All,
+                    disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__All,
+                    flushEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__All,
+                    eventFilter = () => ulong.MaxValue
+                }
+            }
+        };
+
+        private void DoEvent(EventType eventType, Action<EventType> method)
+        {
+            foreach (EventType flag in Enum.GetValues(typeof(EventType)))
+            {
+                if (eventType.HasFlag(flag))
+                {
+                    method(flag);
+                }
+            }
+        }
+
+        public void EnableEvent(EventType eventType)
+        {
+            DoEvent(eventType, (flag) => _eventNameLookup[flag].enableEvent(Box));
+        }
+
+        public void DisableEvent(EventType eventType)
+        {
+            DoEvent(eventType, (flag) => _eventNameLookup[flag].disableEvent(Box));
+        }
+
+        public void FlushEvent(EventType eventType)
+        {
+            DoEvent(eventType, (flag) => _eventNameLookup[flag].flushEvent(Box));
+        }
+
+        public ulong ProcessEvent(EventType eventType, ulong timeout = ulong.MaxValue)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_processEventFilter__from__size_t__uint64_t(
+                Box,
+                SizeT.FromUlong(GetEventFilter(eventType)),
+                timeout,
+                out SizeT numInQueue);
+            return numInQueue;
+        }
+
+        public Task ProcessEventsAsync(EventType eventType, CancellationToken token)
+        {
+            return Task.Run(() =>
+            {
+                var cancelTaskTokenSource = new CancellationTokenSource();
+                var cancelTask = Task.Run(() =>
+                {
+                    if (WaitHandle.WaitAny(
+                        [
+                            token.WaitHandle,
+                            cancelTaskTokenSource.Token.WaitHandle,
+                        ]) == 0)
+                    {
+                        CancelEvent(eventType);
+                    }
+                });
+
+                while (!token.IsCancellationRequested && !cancelTaskTokenSource.IsCancellationRequested)
+                {
+                    try
+                    {
+                        ProcessEvent(eventType);
+                    }
+                    catch (GenTLError ex)
+                    {
+                        cancelTaskTokenSource.Cancel();
+                        if (ex.GcError != GC_ERROR.GC_ERR_ABORT)
+                        {
+                            throw;
+                        }
+                    }
+                    catch (ClientError)
+                    {
+                        Thread.Sleep(10);
+                    }
+                    catch
+                    {
+                        cancelTaskTokenSource.Cancel();
+                        throw;
+                    }
+                }
+
+                try
+                {
+                    cancelTask.Wait();
+                }
+                catch { }
+            });
+        }
+
+        public void CancelEvent(EventType eventType)
+        {
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_cancelEventFilter__from__size_t(
+                Box,
+                SizeT.FromUlong(GetEventFilter(eventType)));
+        }
+
+        public ulong GetPendingEventCount(EventType eventType = EventType.All)
+        {
+            if (eventType == EventType.All)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__Any(Box, out SizeT count);
+                return count;
+            }
+            else
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getPendingEventCountFilter__from__size_t(
+                    Box,
+                    SizeT.FromUlong(GetEventFilter(eventType)),
+                    out SizeT count);
+                return count;
+            }
+        }
+
+        private ulong GetEventFilter(EventType eventType)
+        {
+            ulong filter = 0;
+            foreach (EventType flag in Enum.GetValues(typeof(EventType)))
+            {
+                if (eventType.HasFlag(flag))
+                {
+                    filter |= _eventNameLookup[flag].eventFilter();
+                }
+            }
+            return filter;
+        }
+
+        private bool HasSystem
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_isOpen__on__SystemModule(Box, out bool hasSystem);
+                return hasSystem;
+            }
+        }
+
+        private bool HasInterface
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_isOpen__on__InterfaceModule(Box, out bool hasInterface);
+                return hasInterface;
+            }
+        }
+
+        private bool HasDevice
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_isOpen__on__DeviceModule(Box, out bool hasDevice);
+                return hasDevice;
+            }
+        }
+
+        private bool HasRemote
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_isOpen__on__RemoteModule(Box, out bool hasRemote);
+                return hasRemote;
+            }
+        }
+
+        private bool HasStream
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_isOpen__on__StreamModule(Box, out bool hasStream);
+                return hasStream;
+            }
+        }
+
+        // ## EVENT ##
+        public void RegisterEventCallback<T>(Action<EGrabber, T> callback)
+        {
+            if (_eventCallbacks is not IEventCallback<T> helper)
+                throw new InvalidOperationException($"Event type {typeof(T).Name} not supported");
+
+            helper.Register(callback);
+        }
+
+        interface IEventCallback<T>
+        {
+            void Register(Action<EGrabber, T> callback);
+        }
+
+        private class EventCallback<TEurEventData, TEventData>
+        {
+            private delegate void EventHandler(EGrabber grabber, TEventData data);
+
+            private readonly EGrabber _grabber;
+
+            private GCHandle _callbackHandle;
+
+            event EventHandler? Events;
+            object _lock = new object();
+
+            public EventCallback(EGrabber grabber)
+            {
+                if (EventCallbackHelperClass.P is not IEventCallbackHelper<TEurEventData, TEventData> helper)
+                    throw new InvalidOperationException($"There is no event associated with type {typeof(TEventData).Name}");
+
+                _grabber = grabber;
+                _callbackHandle = helper.SetCallback(_grabber, OnEvent);
+            }
+
+            public void Free()
+            {
+                if (_callbackHandle.IsAllocated)
+                    _callbackHandle.Free();
+            }
+
+            public void RegisterEventCallback(Action<EGrabber, TEventData>? callback)
+            {
+                lock (_lock)
+                {
+                    Events = null;
+                    if (callback is not null)
+                    {
+                        Events += (grabber, data) =>
+                        {
+                            callback(
+                                grabber,
+                                data);
+                        };
+                    }
+                }
+            }
+
+            private void OnEvent(BoxRef<Eur_EGrabberBase> grabber, BoxRef<TEurEventData> dataBox)
+            {
+                Errors.HandleCallbackException(() =>
+                {
+                    using (var data = new ScopedBoxRef<TEurEventData>(dataBox))
+                    {
+                        var callback = Events;
+                        if (callback is null) return;
+
+                        callback(
+                            _grabber,
+                            ((IEventCallbackHelper<TEurEventData, TEventData>)EventCallbackHelperClass.P)
+                                .CreateEventData(data.Box));
+                    }
+                });
+            }
+        }
+
+        private interface IEventCallbackHelper<TEurEventData, out TEventData>
+        {
+            GCHandle SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<TEurEventData>> callback);
+            TEventData CreateEventData(BoxRef<TEurEventData> dataBox);
+        }
+
+        private class EventCallbackHelperClass :
+            IEventCallbackHelper<Eur_NewBufferData, NewBufferData>,
+            IEventCallbackHelper<Eur_DataStreamData, DataStreamData>,
+            IEventCallbackHelper<Eur_IoToolboxData, IoToolboxData>,
+            IEventCallbackHelper<Eur_CicData, CicData>,
+            IEventCallbackHelper<Eur_CxpInterfaceData, CxpInterfaceData>,
+            IEventCallbackHelper<Eur_DeviceErrorData, DeviceErrorData>,
+            IEventCallbackHelper<Eur_CxpDeviceData, CxpDeviceData>,
+            IEventCallbackHelper<Eur_RemoteDeviceData, RemoteDeviceData>
+        {
+            internal static readonly EventCallbackHelperClass P = new EventCallbackHelperClass();
+
+            GCHandle IEventCallbackHelper<Eur_NewBufferData, NewBufferData>.SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<Eur_NewBufferData>> callback)
+            {
+                var native_callback = (Euresys_NewBufferEventCallback)((egrabber, data, context) =>
+                {
+                    callback(egrabber, data);
+                });
+
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_setNewBufferEventCallback__from__Euresys_NewBufferEventCallback__void_p(
+                    grabber.Box,
+                    Marshal.GetFunctionPointerForDelegate(native_callback),
+                    IntPtr.Zero);
+
+                return GCHandle.Alloc(native_callback);
+            }
+
+            NewBufferData IEventCallbackHelper<Eur_NewBufferData, NewBufferData>.CreateEventData(BoxRef<Eur_NewBufferData> dataBox)
+            {
+                return new NewBufferData(dataBox);
+            }
+
+            GCHandle IEventCallbackHelper<Eur_DataStreamData, DataStreamData>.SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<Eur_DataStreamData>> callback)
+            {
+                var native_callback = (Euresys_DataStreamEventCallback)((egrabber, data, context) =>
+                {
+                    callback(egrabber, data);
+                });
+
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_setDataStreamEventCallback__from__Euresys_DataStreamEventCallback__void_p(
+                    grabber.Box,
+                    Marshal.GetFunctionPointerForDelegate(native_callback),
+                    IntPtr.Zero);
+
+                return GCHandle.Alloc(native_callback);
+            }
+
+            DataStreamData IEventCallbackHelper<Eur_DataStreamData, DataStreamData>.CreateEventData(BoxRef<Eur_DataStreamData> dataBox)
+            {
+                return new DataStreamData(dataBox);
+            }
+
+            GCHandle IEventCallbackHelper<Eur_IoToolboxData, IoToolboxData>.SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<Eur_IoToolboxData>> callback)
+            {
+                var native_callback = (Euresys_IoToolboxEventCallback)((egrabber, data, context) =>
+                {
+                    callback(egrabber, data);
+                });
+
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_setIoToolboxEventCallback__from__Euresys_IoToolboxEventCallback__void_p(
+                    grabber.Box,
+                    Marshal.GetFunctionPointerForDelegate(native_callback),
+                    IntPtr.Zero);
+
+                return GCHandle.Alloc(native_callback);
+            }
+
+            IoToolboxData IEventCallbackHelper<Eur_IoToolboxData, IoToolboxData>.CreateEventData(BoxRef<Eur_IoToolboxData> dataBox)
+            {
+                return new IoToolboxData(dataBox);
+            }
+
+            GCHandle IEventCallbackHelper<Eur_CicData, CicData>.SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<Eur_CicData>> callback)
+            {
+                var native_callback = (Euresys_CicEventCallback)((egrabber, data, context) =>
+                {
+                    callback(egrabber, data);
+                });
+
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_setCicEventCallback__from__Euresys_CicEventCallback__void_p(
+                    grabber.Box,
+                    Marshal.GetFunctionPointerForDelegate(native_callback),
+                    IntPtr.Zero);
+
+                return GCHandle.Alloc(native_callback);
+            }
+
+            CicData IEventCallbackHelper<Eur_CicData, CicData>.CreateEventData(BoxRef<Eur_CicData> dataBox)
+            {
+                return new CicData(dataBox);
+            }
+
+            GCHandle IEventCallbackHelper<Eur_CxpInterfaceData, CxpInterfaceData>.SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<Eur_CxpInterfaceData>> callback)
+            {
+                var native_callback = (Euresys_CxpInterfaceEventCallback)((egrabber, data, context) =>
+                {
+                    callback(egrabber, data);
+                });
+
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_setCxpInterfaceEventCallback__from__Euresys_CxpInterfaceEventCallback__void_p(
+                    grabber.Box,
+                    Marshal.GetFunctionPointerForDelegate(native_callback),
+                    IntPtr.Zero);
+
+                return GCHandle.Alloc(native_callback);
+            }
+
+            CxpInterfaceData IEventCallbackHelper<Eur_CxpInterfaceData, CxpInterfaceData>.CreateEventData(BoxRef<Eur_CxpInterfaceData> dataBox)
+            {
+                return new CxpInterfaceData(dataBox);
+            }
+
+            GCHandle IEventCallbackHelper<Eur_DeviceErrorData, DeviceErrorData>.SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<Eur_DeviceErrorData>> callback)
+            {
+                var native_callback = (Euresys_DeviceErrorEventCallback)((egrabber, data, context) =>
+                {
+                    callback(egrabber, data);
+                });
+
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_setDeviceErrorEventCallback__from__Euresys_DeviceErrorEventCallback__void_p(
+                    grabber.Box,
+                    Marshal.GetFunctionPointerForDelegate(native_callback),
+                    IntPtr.Zero);
+
+                return GCHandle.Alloc(native_callback);
+            }
+
+            DeviceErrorData IEventCallbackHelper<Eur_DeviceErrorData, DeviceErrorData>.CreateEventData(BoxRef<Eur_DeviceErrorData> dataBox)
+            {
+                return new DeviceErrorData(dataBox);
+            }
+
+            GCHandle IEventCallbackHelper<Eur_CxpDeviceData, CxpDeviceData>.SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<Eur_CxpDeviceData>> callback)
+            {
+                var native_callback = (Euresys_CxpDeviceEventCallback)((egrabber, data, context) =>
+                {
+                    callback(egrabber, data);
+                });
+
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_setCxpDeviceEventCallback__from__Euresys_CxpDeviceEventCallback__void_p(
+                    grabber.Box,
+                    Marshal.GetFunctionPointerForDelegate(native_callback),
+                    IntPtr.Zero);
+
+                return GCHandle.Alloc(native_callback);
+            }
+
+            CxpDeviceData IEventCallbackHelper<Eur_CxpDeviceData, CxpDeviceData>.CreateEventData(BoxRef<Eur_CxpDeviceData> dataBox)
+            {
+                return new CxpDeviceData(dataBox);
+            }
+
+            GCHandle IEventCallbackHelper<Eur_RemoteDeviceData, RemoteDeviceData>.SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<Eur_RemoteDeviceData>> callback)
+            {
+                var native_callback = (Euresys_RemoteDeviceEventCallback)((egrabber, data, context) =>
+                {
+                    callback(egrabber, data);
+                });
+
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_setRemoteDeviceEventCallback__from__Euresys_RemoteDeviceEventCallback__void_p(
+                    grabber.Box,
+                    Marshal.GetFunctionPointerForDelegate(native_callback),
+                    IntPtr.Zero);
+
+                return GCHandle.Alloc(native_callback);
+            }
+
+            RemoteDeviceData IEventCallbackHelper<Eur_RemoteDeviceData, RemoteDeviceData>.CreateEventData(BoxRef<Eur_RemoteDeviceData> dataBox)
+            {
+                return new RemoteDeviceData(dataBox);
+            }
+        }
+
+        private class EventCallbackClass
+            : IEventCallback<NewBufferData>
+            , IEventCallback<DataStreamData>
+            , IEventCallback<IoToolboxData>
+            , IEventCallback<CicData>
+            , IEventCallback<CxpInterfaceData>
+            , IEventCallback<DeviceErrorData>
+            , IEventCallback<CxpDeviceData>
+            , IEventCallback<RemoteDeviceData>
+        {
+            EventCallback<Eur_NewBufferData, NewBufferData>? _newBufferEventCallback;
+            EventCallback<Eur_DataStreamData, DataStreamData>? _dataStreamEventCallback;
+            EventCallback<Eur_IoToolboxData, IoToolboxData>? _ioToolboxEventCallback;
+            EventCallback<Eur_CicData, CicData>? _cicEventCallback;
+            EventCallback<Eur_CxpInterfaceData, CxpInterfaceData>? _cxpInterfaceEventCallback;
+            EventCallback<Eur_DeviceErrorData, DeviceErrorData>? _deviceErrorEventCallback;
+            EventCallback<Eur_CxpDeviceData, CxpDeviceData>? _cxpDeviceEventCallback;
+            EventCallback<Eur_RemoteDeviceData, RemoteDeviceData>? _remoteDeviceEventCallback;
+
+            public EventCallbackClass(EGrabber grabber)
+            {
+                _dataStreamEventCallback = new EventCallback<Eur_DataStreamData, DataStreamData>(grabber);
+                _newBufferEventCallback = new EventCallback<Eur_NewBufferData, NewBufferData>(grabber);
+                _ioToolboxEventCallback = new EventCallback<Eur_IoToolboxData, IoToolboxData>(grabber);
+                _cicEventCallback = new EventCallback<Eur_CicData, CicData>(grabber);
+                _cxpInterfaceEventCallback = new EventCallback<Eur_CxpInterfaceData, CxpInterfaceData>(grabber);
+                _deviceErrorEventCallback = new EventCallback<Eur_DeviceErrorData, DeviceErrorData>(grabber);
+                _cxpDeviceEventCallback = new EventCallback<Eur_CxpDeviceData, CxpDeviceData>(grabber);
+                _remoteDeviceEventCallback = new EventCallback<Eur_RemoteDeviceData, RemoteDeviceData>(grabber);
+            }
+
+            public void Free()
+            {
+                _newBufferEventCallback?.Free();
+                _dataStreamEventCallback?.Free();
+                _ioToolboxEventCallback?.Free();
+                _cicEventCallback?.Free();
+                _cxpInterfaceEventCallback?.Free();
+                _deviceErrorEventCallback?.Free();
+                _cxpDeviceEventCallback?.Free();
+                _remoteDeviceEventCallback?.Free();
+            }
+
+            public void Register(Action<EGrabber, NewBufferData> callback)
+            {
+                _newBufferEventCallback?.RegisterEventCallback(callback);
+            }
+
+            public void Register(Action<EGrabber, DataStreamData> callback)
+            {
+                _dataStreamEventCallback?.RegisterEventCallback(callback);
+            }
+
+            public void Register(Action<EGrabber, IoToolboxData> callback)
+            {
+                _ioToolboxEventCallback?.RegisterEventCallback(callback);
+            }
+
+            public void Register(Action<EGrabber, CicData> callback)
+            {
+                _cicEventCallback?.RegisterEventCallback(callback);
+            }
+
+            public void Register(Action<EGrabber, CxpInterfaceData> callback)
+            {
+                _cxpInterfaceEventCallback?.RegisterEventCallback(callback);
+            }
+
+            public void Register(Action<EGrabber, DeviceErrorData> callback)
+            {
+                _deviceErrorEventCallback?.RegisterEventCallback(callback);
+            }
+
+            public void Register(Action<EGrabber, CxpDeviceData> callback)
+            {
+                _cxpDeviceEventCallback?.RegisterEventCallback(callback);
+            }
+
+            public void Register(Action<EGrabber, RemoteDeviceData> callback)
+            {
+                _remoteDeviceEventCallback?.RegisterEventCallback(callback);
+            }
+        }
+
+        public struct PopOneOfResult
+        {
+            public object EventData { get; set; }
+            public ulong NumInQueue { get; set; }
+        }
+
+        private object PickEventDataAt(int position, BoxRef<Eur_OneOfAll> oneof)
+        {
+            switch (position)
+            {
+                case 1:
+                    {
+                        using var newBufferData = new ScopedBoxRef<Eur_NewBufferData>();
+                        NativeMethods.Eur_OneOfAll_at_position_1(oneof, out newBufferData.Box);
+                        return (new NewBufferData(newBufferData));
+                    }
+                case 2:
+                    {
+                        using var toolboxData = new ScopedBoxRef<Eur_IoToolboxData>();
+                        NativeMethods.Eur_OneOfAll_at_position_2(oneof, out toolboxData.Box);
+                        return (new IoToolboxData(toolboxData));
+                    }
+                case 3:
+                    {
+                        using var cicData = new ScopedBoxRef<Eur_CicData>();
+                        NativeMethods.Eur_OneOfAll_at_position_3(oneof, out cicData.Box);
+                        return (new CicData(cicData));
+                    }
+                case 4:
+                    {
+                        using var dataStreamData = new ScopedBoxRef<Eur_DataStreamData>();
+                        NativeMethods.Eur_OneOfAll_at_position_4(oneof, out dataStreamData.Box);
+                        return (new DataStreamData(dataStreamData));
+                    }
+                case 5:
+                    {
+                        using var cxpInterfaceData = new ScopedBoxRef<Eur_CxpInterfaceData>();
+                        NativeMethods.Eur_OneOfAll_at_position_5(oneof, out cxpInterfaceData.Box);
+                        return (new CxpInterfaceData(cxpInterfaceData));
+                    }
+                case 6:
+                    {
+                        using var deviceErrorData = new ScopedBoxRef<Eur_DeviceErrorData>();
+                        NativeMethods.Eur_OneOfAll_at_position_6(oneof, out deviceErrorData.Box);
+                        return (new DeviceErrorData(deviceErrorData));
+                    }
+                case 7:
+                    {
+                        using var cxpDeviceErrorData = new ScopedBoxRef<Eur_CxpDeviceData>();
+                        NativeMethods.Eur_OneOfAll_at_position_7(oneof, out cxpDeviceErrorData.Box);
+                        return (new CxpDeviceData(cxpDeviceErrorData));
+                    }
+                case 8:
+                    {
+                        using var remoteDeviceErrorData = new ScopedBoxRef<Eur_RemoteDeviceData>();
+                        NativeMethods.Eur_OneOfAll_at_position_8(oneof, out remoteDeviceErrorData.Box);
+                        return (new RemoteDeviceData(remoteDeviceErrorData));
+                    }
+                default:
+                    throw new NotImplementedException($"Unknown OneOfAll event type at position {position}");
+            }
+        }
+
+        public PopOneOfResult PopOneOf(EventType events = EventType.All, ulong timeout = ulong.MaxValue)
+        {
+            var filter = GetEventFilter(events);
+
+            using var oneof = new ScopedBoxRef<Eur_OneOfAll>();
+            NativeMethods.Eur_OneOfAll_create(out oneof.Box);
+
+            int index = 0;
+            NativeMethods.Eur_EGrabber_CallbackOnDemand_popEventFilter__from__size_t__uint64_t__Eur_OneOfAll__int_p(
+                Box,
+                SizeT.FromUlong(filter),
+                timeout,
+                oneof,
+                ref index,
+                out SizeT numInQueue);
+
+            return new PopOneOfResult
+            {
+                EventData = PickEventDataAt(index, oneof.Box),
+                NumInQueue = numInQueue
+            };
+        }
+
+        public int LastEventGrabberIndex
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getLastEventGrabberIndex(Box, out int index);
+                return index;
+            }
+        }
+
+        public bool ShouldReannounceBuffers
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_shouldReannounceBuffers(Box, out bool value);
+                return value;
+            }
+        }
+
+        public bool ShouldReallocBuffers
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_shouldReallocBuffers(Box, out bool value);
+                return value;
+            }
+        }
+
+        // ## GENICAM ##
+        public EGrabberGenICamArray Grabbers => new EGrabberGenICamArray(this);
+
+        // ## INTERNAL ##
+        internal BoxRef<Eur_EGrabber_CallbackOnDemand> Box => _egrabber.Box;
+        public EGenTL GenTL => _genTL;
+        public SystemModule? System => _systemModule;
+        public StreamModule? Stream => _streamModule;
+        public DeviceModule? Device => _deviceModule;
+        public RemoteModule? Remote => _remoteModule;
+        public InterfaceModule? Interface => _interfaceModule;
+
+        internal void RegisterUserPointer(nint userPointer)
+        {
+            if (userPointer != IntPtr.Zero)
+            {
+                lock (_userPointers)
+                {
+                    _userPointers.Add(userPointer);
+                }
+            }
+        }
+
+        private void FreeUserPointers()
+        {
+            lock (_userPointers)
+            {
+                foreach (var userPointer in _userPointers)
+                {
+                    GCHandle.FromIntPtr(userPointer).Free();
+                }
+                _userPointers.Clear();
+            }
+        }
+
+        internal struct EventTypeOperations
+        {
+            public Action<BoxRef<Eur_EGrabber_CallbackOnDemand>> enableEvent;
+            public Action<BoxRef<Eur_EGrabber_CallbackOnDemand>> disableEvent;
+            public Action<BoxRef<Eur_EGrabber_CallbackOnDemand>> flushEvent;
+            public Func<ulong> eventFilter;
+        }
+
+        interface IGetBufferInfo<out T>
+        {
+            T GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd);
+        }
+
+        private class GetBufferInfoClass :
+            IGetBufferInfo<int>,
+            IGetBufferInfo<long>,
+            IGetBufferInfo<uint>,
+            IGetBufferInfo<ulong>,
+            IGetBufferInfo<string>,
+            IGetBufferInfo<bool>,
+            IGetBufferInfo<double>,
+            IGetBufferInfo<float>,
+            IGetBufferInfo<byte>,
+            IGetBufferInfo<sbyte>,
+            IGetBufferInfo<short>,
+            IGetBufferInfo<ushort>,
+            IGetBufferInfo<nint>,
+            IGetBufferInfo<byte[]>,
+            IGetBufferInfo<InfoCommandInfo>
+        {
+            internal static readonly GetBufferInfoClass P = new GetBufferInfoClass();
+
+            int IGetBufferInfo<int>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__int32_t__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out int value);
+                return value;
+            }
+
+            long IGetBufferInfo<long>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__int64_t__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out long value);
+                return value;
+            }
+
+            uint IGetBufferInfo<uint>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__uint32_t__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out uint value);
+                return value;
+            }
+
+            ulong IGetBufferInfo<ulong>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                if (RuntimeInformation.IsOSPlatform(OSPlatform.OSX))
+                {
+                    if (GetBufferInfoClass.P is IGetBufferInfo<InfoCommandInfo> helper2)
+                    {
+                        InfoCommandInfo info = helper2.GetInfo(grabber, bufferIndex, cmd);
+                        if (info.DataType == INFO_DATATYPE.INFO_DATATYPE_SIZET)
+                        {
+                            NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__size_t__from__size_t__BUFFER_INFO_CMD(
+                                grabber.Box,
+                                bufferIndex,
+                                cmd,
+                                out SizeT sizetValue);
+                            return sizetValue;
+                        }
+                    }
+                }
+
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__uint64_t__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out ulong value);
+                return value;
+            }
+
+            string IGetBufferInfo<string>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                using (var value = new ScopedBoxRef<std_string>())
+                {
+                    NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__std_string__from__size_t__BUFFER_INFO_CMD(
+                        grabber.Box,
+                        bufferIndex,
+                        cmd,
+                        out value.Box);
+                    return value.Box.AsString();
+                }
+            }
+
+            byte[] IGetBufferInfo<byte[]>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                using (var vectorBox = new ScopedBoxRef<std_vector_char>())
+                {
+                    NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__std_vector_char__from__size_t__BUFFER_INFO_CMD(
+                        grabber.Box,
+                        bufferIndex,
+                        cmd,
+                        out vectorBox.Box);
+
+                    CString? data = null;
+                    var size = SizeT.Zero;
+                    NativeMethods.from_box_std_vector_char__from__const_char_pp__size_t_p(
+                        vectorBox,
+                        ref data,
+                        ref size);
+                    return data?.ToBytes(size);
+                }
+            }
+
+            bool IGetBufferInfo<bool>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__bool8_t__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out bool value);
+                return value;
+            }
+
+            double IGetBufferInfo<double>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__double__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out double value);
+                return value;
+            }
+
+            float IGetBufferInfo<float>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__float__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out float value);
+                return value;
+            }
+
+            byte IGetBufferInfo<byte>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__uint8_t__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out byte value);
+                return value;
+            }
+
+            sbyte IGetBufferInfo<sbyte>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__int8_t__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out sbyte value);
+                return value;
+            }
+
+            short IGetBufferInfo<short>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__int16_t__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out short value);
+                return value;
+            }
+
+            ushort IGetBufferInfo<ushort>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__uint16_t__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out ushort value);
+                return value;
+            }
+
+            IntPtr IGetBufferInfo<nint>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__void_ptr__from__size_t__BUFFER_INFO_CMD(
+                    grabber.Box,
+                    bufferIndex,
+                    cmd,
+                    out IntPtr value);
+                return value;
+            }
+
+            InfoCommandInfo IGetBufferInfo<InfoCommandInfo>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
+            {
+                using (var value = new ScopedBoxRef<Eur_InfoCommandInfo>())
+                {
+                    NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__InfoCommandInfo__from__size_t__BUFFER_INFO_CMD(
+                        grabber.Box,
+                        bufferIndex,
+                        cmd,
+                        out value.Box);
+                    return new InfoCommandInfo(value);
+                }
+            }
+        }
     }
 }
