@@ -180,7 +180,7 @@ namespace Euresys.EGrabber
     /// <param name="cmd">buffer command to get information about</param>
     public T GetInfo<T>(BUFFER_INFO_CMD cmd)
     {
-      var _impl = GetBufferInfoClass.p as IGetBufferInfo<T>;
+      var _impl = GetBufferInfoClass.Instance as IGetBufferInfo<T>;
       if (_impl == null)
       {
         throw new InvalidOperationException(string.Format("Buffer.GetInfo does not support type {0}", typeof(T).Name));
@@ -300,7 +300,7 @@ namespace Euresys.EGrabber
         UInt64 result;
         if (RuntimeInformation.IsOSPlatform(OSPlatform.OSX))
         {
-          var _impl = GetBufferInfoClass.p as IGetBufferInfo<InfoCommandInfo>;
+          var _impl = GetBufferInfoClass.Instance as IGetBufferInfo<InfoCommandInfo>;
           if (_impl != null && _impl.GetInfo(bufferBox, grabber, cmd).DataType == INFO_DATATYPE.INFO_DATATYPE_SIZET)
           {
             SizeT size;
@@ -359,7 +359,7 @@ namespace Euresys.EGrabber
         }
       }
 
-      internal static readonly GetBufferInfoClass p = new GetBufferInfoClass();
+      internal static readonly GetBufferInfoClass Instance = new GetBufferInfoClass();
     }
 
     #endregion

@@ -11,7 +11,7 @@ namespace Euresys.EGrabber
 
         private class GetInfoClass : IGetInfo<string>, IGetInfo<short>, IGetInfo<sbyte>, IGetInfo<byte>, IGetInfo<ushort>, IGetInfo<uint>, IGetInfo<ulong>, IGetInfo<float>, IGetInfo<int>, IGetInfo<long>, IGetInfo<bool>, IGetInfo<double>, IGetInfo<IntPtr>, IGetInfo<byte[]>, IGetInfo<InfoCommandInfo>
         {
-            internal static readonly GetInfoClass P = new GetInfoClass();
+            internal static readonly GetInfoClass Instance = new GetInfoClass();
 
             string IGetInfo<string>.GetInfo(EGrabber grabber, DEVICE_INFO_CMD cmd)
             {
@@ -217,7 +217,7 @@ namespace Euresys.EGrabber
                 }
             }
         }
-        override internal IGetInfo<T> GetInfoOnModule<T>() { return GetInfoClass.P as IGetInfo<T>; }
+        override internal IGetInfo<T> GetInfoOnModule<T>() { return GetInfoClass.Instance as IGetInfo<T>; }
 
         override internal void GcReadPortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size)
             { NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortData__on__DeviceModule__from__uint64_t__void_p__size_t(grabber.Box, address, pData, SizeT.FromUlong(size)); }
@@ -230,7 +230,7 @@ namespace Euresys.EGrabber
 
         private class ModuleFeatureClass : Port.IModuleFeature<Int64>, Port.IModuleFeature<Double>, Port.IModuleFeature<String>, Port.IModuleFeature<String[]>
         {
-            internal static readonly ModuleFeatureClass P = new ModuleFeatureClass();
+            internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass();
 
             public void Set(EGrabber grabber, CString feature, String value)
             {
@@ -284,7 +284,7 @@ namespace Euresys.EGrabber
             }
         }
 
-        override internal Port.IModuleFeature<T> GetFeatureOnModule<T>() { return ModuleFeatureClass.P as Port.IModuleFeature<T>; }
+        override internal Port.IModuleFeature<T> GetFeatureOnModule<T>() { return ModuleFeatureClass.Instance as Port.IModuleFeature<T>; }
 
         override internal void SetFeatureRegisterOnModule(EGrabber grabber, CString feature, IntPtr value, ulong size)
             { NativeMethods.Eur_EGrabber_CallbackOnDemand_setRegister__on__DeviceModule__from__const_char_p__void_p__size_t(grabber.Box, feature, value, SizeT.FromUlong(size)); }

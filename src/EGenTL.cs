@@ -7,7 +7,7 @@ namespace Euresys.EGrabber
     {
         private class GetInfoClass : IGetInfo<string>, IGetInfo<int>, IGetInfo<long>, IGetInfo<sbyte>, IGetInfo<byte>, IGetInfo<short>, IGetInfo<ushort>, IGetInfo<ulong>, IGetInfo<uint>, IGetInfo<float>, IGetInfo<double>, IGetInfo<bool>, IGetInfo<IntPtr>, IGetInfo<InfoCommandInfo>
         {
-            static internal readonly GetInfoClass P = new();
+            static internal readonly GetInfoClass Instance = new();
             string IGetInfo<string>.GetInfo(EGenTL gentl, TL_INFO_CMD cmd)
             {
                 using var _result = new ScopedBoxRef<Internal.std_string>();
@@ -171,7 +171,7 @@ namespace Euresys.EGrabber
         /// <returns> TL_INFO_CMD corresponding value of type T. </returns>
         public T GcGetInfo<T>(TL_INFO_CMD cmd)
         {
-            if (GetInfoClass.P is not IGetInfo<T> getInfo)
+            if (GetInfoClass.Instance is not IGetInfo<T> getInfo)
                 throw new InvalidOperationException($"EGenTL.GcGetInfo does not support type {typeof(T).Name}");
             return getInfo.GetInfo(this, cmd);
         }

@@ -248,7 +248,7 @@ namespace Euresys.EGrabber
         // ## GETTER ##
         public T GetBufferInfo<T>(ulong bufferIndex, BUFFER_INFO_CMD cmd)
         {
-            if (GetBufferInfoClass.P is not IGetBufferInfo<T> helper)
+            if (GetBufferInfoClass.Instance is not IGetBufferInfo<T> helper)
                 throw new InvalidOperationException($"EGrabber.GetBufferInfo does not support type {typeof(T).Name}");
             return helper.GetInfo(this, SizeT.FromUlong(bufferIndex), cmd);
         }
@@ -649,7 +649,7 @@ namespace Euresys.EGrabber
 
             public EventCallback(EGrabber grabber)
             {
-                if (EventCallbackHelperClass.P is not IEventCallbackHelper<TEurEventData, TEventData> helper)
+                if (EventCallbackHelperClass.Instance is not IEventCallbackHelper<TEurEventData, TEventData> helper)
                     throw new InvalidOperationException($"There is no event associated with type {typeof(TEventData).Name}");
 
                 _grabber = grabber;
@@ -690,7 +690,7 @@ namespace Euresys.EGrabber
 
                         callback(
                             _grabber,
-                            ((IEventCallbackHelper<TEurEventData, TEventData>)EventCallbackHelperClass.P)
+                            ((IEventCallbackHelper<TEurEventData, TEventData>)EventCallbackHelperClass.Instance)
                                 .CreateEventData(data.Box));
                     }
                 });
@@ -713,7 +713,7 @@ namespace Euresys.EGrabber
             IEventCallbackHelper<Eur_CxpDeviceData, CxpDeviceData>,
             IEventCallbackHelper<Eur_RemoteDeviceData, RemoteDeviceData>
         {
-            internal static readonly EventCallbackHelperClass P = new EventCallbackHelperClass();
+            internal static readonly EventCallbackHelperClass Instance = new EventCallbackHelperClass();
 
             GCHandle IEventCallbackHelper<Eur_NewBufferData, NewBufferData>.SetCallback(EGrabber grabber, Action<BoxRef<Eur_EGrabberBase>, BoxRef<Eur_NewBufferData>> callback)
             {
@@ -1138,7 +1138,7 @@ namespace Euresys.EGrabber
             IGetBufferInfo<byte[]>,
             IGetBufferInfo<InfoCommandInfo>
         {
-            internal static readonly GetBufferInfoClass P = new GetBufferInfoClass();
+            internal static readonly GetBufferInfoClass Instance = new GetBufferInfoClass();
 
             int IGetBufferInfo<int>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
             {
@@ -1174,7 +1174,7 @@ namespace Euresys.EGrabber
             {
                 if (RuntimeInformation.IsOSPlatform(OSPlatform.OSX))
                 {
-                    if (GetBufferInfoClass.P is IGetBufferInfo<InfoCommandInfo> helper2)
+                    if (GetBufferInfoClass.Instance is IGetBufferInfo<InfoCommandInfo> helper2)
                     {
                         InfoCommandInfo info = helper2.GetInfo(grabber, bufferIndex, cmd);
                         if (info.DataType == INFO_DATATYPE.INFO_DATATYPE_SIZET)

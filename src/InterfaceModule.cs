@@ -14,7 +14,7 @@ namespace Euresys.EGrabber {
     #endregion
     #region GetInfo
     internal override Module<INTERFACE_INFO_CMD>.IGetInfo<T> GetInfoOnModule<T>() {
-      return GetInfoClass.P as Module<INTERFACE_INFO_CMD>.IGetInfo<T>;
+      return GetInfoClass.Instance as Module<INTERFACE_INFO_CMD>.IGetInfo<T>;
     }
     class GetInfoClass :
           Module<INTERFACE_INFO_CMD>.IGetInfo<string>
@@ -208,7 +208,7 @@ namespace Euresys.EGrabber {
           return new InfoCommandInfo( nativeInfoCommandInfoBoxRef );
         }
       }
-      internal static readonly GetInfoClass P = new GetInfoClass( );
+      internal static readonly GetInfoClass Instance = new GetInfoClass( );
     }
     internal override void GcReadPortOnModule(
         EGrabber grabber,
@@ -246,7 +246,7 @@ namespace Euresys.EGrabber {
     #endregion
     #region ModuleFeature
     internal override Port.IModuleFeature<T> GetFeatureOnModule<T>() {
-      return ModuleFeatureClass.P as Port.IModuleFeature<T>;
+      return ModuleFeatureClass.Instance as Port.IModuleFeature<T>;
     }
     class ModuleFeatureClass
           : Port.IModuleFeature<Int64>
@@ -312,7 +312,7 @@ namespace Euresys.EGrabber {
           return vec.Box.AsStringArray( );
         }
       }
-      internal static readonly ModuleFeatureClass P = new ModuleFeatureClass( );
+      internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass( );
     }
     #endregion
     #region Register

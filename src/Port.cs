@@ -159,7 +159,7 @@ namespace Euresys.EGrabber
         }
         else
         {
-          var feat = PortHandleFeature.P as IPortFeature<T>;
+          var feat = PortHandleFeature.Instance as IPortFeature<T>;
           if (feat == null)
             throw new InvalidOperationException(string.Format("{0}.Get does not support type {1}", Name, typeof(T).Name));
           return feat.Get(_grabber, _portHandle, _feature);
@@ -230,7 +230,7 @@ namespace Euresys.EGrabber
         }
         else
         {
-          var feat = PortHandleFeature.P as IPortFeature<T>;
+          var feat = PortHandleFeature.Instance as IPortFeature<T>;
           if (feat == null)
             throw new InvalidOperationException(string.Format("{0}.Set does not support type {1}", Name, typeof(T).Name));
           feat.Set(_grabber, _portHandle, _feature, value);
@@ -325,7 +325,7 @@ namespace Euresys.EGrabber
     // magic feature implementation
     private class PortHandleFeature : IPortFeature<long>, IPortFeature<double>, IPortFeature<String>, IPortFeature<String[]>
     {
-      internal static readonly PortHandleFeature P = new PortHandleFeature();
+      internal static readonly PortHandleFeature Instance = new PortHandleFeature();
 
       void IPortFeature<long>.Set(EGrabber grabber, PORT_HANDLE portHandle, CString feature, long value) { NativeMethods.Eur_EGenTL_genapiSetInteger__from__PORT_HANDLE__const_char_p__int64_t(grabber.GenTL.Box, portHandle, feature, value); }
       long IPortFeature<long>.Get(EGrabber grabber, PORT_HANDLE portHandle, CString feature) { NativeMethods.Eur_EGenTL_genapiGetInteger__from__PORT_HANDLE__const_char_p(grabber.GenTL.Box, portHandle, feature, out var result); return result; }

@@ -21,7 +21,7 @@ namespace Euresys.EGrabber
             Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortString__on__RemoteModule__from__uint64_t__size_t(grabber.Box, (System.UInt64)address, Internal.SizeT.FromUlong(size), out str);
         }
 
-        internal override IModuleFeature<T> GetFeatureOnModule<T>() { return ModuleFeatureClass.P as IModuleFeature<T>; }
+        internal override IModuleFeature<T> GetFeatureOnModule<T>() { return ModuleFeatureClass.Instance as IModuleFeature<T>; }
         internal override void SetFeatureRegisterOnModule(EGrabber grabber, Internal.CString feature, System.IntPtr value, ulong size)
         {
             Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_setRegister__on__RemoteModule__from__const_char_p__void_p__size_t(grabber.Box, feature, value, Internal.SizeT.FromUlong(size));
@@ -98,7 +98,7 @@ namespace Euresys.EGrabber
                 throw new System.NotSupportedException();
             }
 
-            internal static readonly ModuleFeatureClass P = new ModuleFeatureClass();
+            internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass();
         }
     }
 }

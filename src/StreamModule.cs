@@ -343,11 +343,11 @@ namespace Euresys.EGrabber
                 }
             }
 
-            internal static readonly GetInfoClass P = new GetInfoClass();
+            internal static readonly GetInfoClass Instance = new GetInfoClass();
         }
 
         // internal
-        internal override IGetInfo<T> GetInfoOnModule<T>() { return GetInfoClass.P as IGetInfo<T>; }
+        internal override IGetInfo<T> GetInfoOnModule<T>() { return GetInfoClass.Instance as IGetInfo<T>; }
 
         internal override void GcReadPortOnModule(EGrabber grabber, UInt64 address, IntPtr pData, UInt64 size)
         {
@@ -376,7 +376,7 @@ namespace Euresys.EGrabber
 
         internal override Port.IModuleFeature<T> GetFeatureOnModule<T>()
         {
-            return ModuleFeatureClass.P as Port.IModuleFeature<T>;
+            return ModuleFeatureClass.Instance as Port.IModuleFeature<T>;
         }
         internal override void SetFeatureRegisterOnModule(EGrabber grabber,
                                                           CString feature,
@@ -499,7 +499,7 @@ namespace Euresys.EGrabber
                 throw new NotImplementedException();
             }
 
-            internal static readonly ModuleFeatureClass P = new ModuleFeatureClass();
+            internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass();
         }
         #endregion // IGetInformationOn PORT_HANDLE
     }

@@ -11,7 +11,7 @@ namespace Euresys
             #region GetInfo
             class GetInfoClass : IGetInfo<string>, IGetInfo<short>, IGetInfo<sbyte>, IGetInfo<byte>, IGetInfo<ushort>, IGetInfo<uint>, IGetInfo<ulong>, IGetInfo<float>, IGetInfo<int>, IGetInfo<long>, IGetInfo<bool>, IGetInfo<double>, IGetInfo<IntPtr>, IGetInfo<byte[]>, IGetInfo<InfoCommandInfo>
             {
-                internal static readonly GetInfoClass P = new GetInfoClass();
+                internal static readonly GetInfoClass Instance = new GetInfoClass();
 
                 string IGetInfo<string>.GetInfo(EGrabber grabber, TL_INFO_CMD cmd)
                 {
@@ -214,13 +214,13 @@ namespace Euresys
                     }
                 }
             }
-            internal override IGetInfo<T> GetInfoOnModule<T>() { return GetInfoClass.P as IGetInfo<T>; }
+            internal override IGetInfo<T> GetInfoOnModule<T>() { return GetInfoClass.Instance as IGetInfo<T>; }
             #endregion
 
             #region ModuleFeature
             class ModuleFeatureClass : IModuleFeature<long>, IModuleFeature<double>, IModuleFeature<string>, IModuleFeature<string[]>
             {
-                internal static readonly ModuleFeatureClass P = new ModuleFeatureClass();
+                internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass();
                 public void Set(EGrabber grabber, CString feature, string value)
                 {
                     using (var valueArg = new AllocCString(value))
@@ -269,7 +269,7 @@ namespace Euresys
                     throw new System.NotSupportedException();
                 }
             }
-            internal override IModuleFeature<T> GetFeatureOnModule<T>() { return ModuleFeatureClass.P as IModuleFeature<T>; }
+            internal override IModuleFeature<T> GetFeatureOnModule<T>() { return ModuleFeatureClass.Instance as IModuleFeature<T>; }
             #endregion
 
             #region System module
