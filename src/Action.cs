@@ -8,13 +8,13 @@ namespace Euresys.EGrabber
 		delegate void ActionBuilder(out BoxRef<Eur_action_GenApiActionBuilder> box);
 		static string BuildAction(ActionBuilder builder)
 		{
-			using (ScopedBoxRef<Eur_action_GenApiActionBuilder> a = new ScopedBoxRef<Eur_action_GenApiActionBuilder>())
+			using (ScopedBoxRef<Eur_action_GenApiActionBuilder> box = new ScopedBoxRef<Eur_action_GenApiActionBuilder>())
 			{
-				builder(out a.Box);
-				using (ScopedBoxRef<std_string> b = new ScopedBoxRef<std_string>())
+				builder(out box.Box);
+				using (ScopedBoxRef<std_string> str = new ScopedBoxRef<std_string>())
 				{
-					NativeMethods.Eur_action_GenApiActionBuilder_string(a, out b.Box);
-					return b.Box.AsString();
+					NativeMethods.Eur_action_GenApiActionBuilder_string(box, out str.Box);
+					return str.Box.AsString();
 				}
 			}
 		}

@@ -69,10 +69,10 @@ namespace Euresys.EGrabber
       using (var ci = IcIn)
       {
         var co = new ConvertedBuffer(_grabber.GenTL, ((ImageConvertInputVersion1)ci).width, ((ImageConvertInputVersion1)ci).height, format);
-        using (var input = new ImageConvertOutputWrapper(co.ci.width, co.ci.height, co.ci.pixels, format, config, operation, quality, co.BufferSize))
+        using (var output = new ImageConvertOutputWrapper(co.ci.width, co.ci.height, co.ci.pixels, format, config, operation, quality, co.BufferSize))
         {
-          _grabber.GenTL.ImageConvert(ci, input);
-          co.UpdateBufferSize(input.ConvertedDataSize ?? co.BufferSize);
+          _grabber.GenTL.ImageConvert(ci, output);
+          co.UpdateBufferSize(output.ConvertedDataSize ?? co.BufferSize);
         }
         return co;
       }
@@ -89,10 +89,10 @@ namespace Euresys.EGrabber
     public int ConvertTo(string format, IntPtr outputPtr, int outputSize, IMAGE_CONVERT_OUTPUT_CONFIG config = IMAGE_CONVERT_OUTPUT_CONFIG.IMAGE_CONVERT_OUTPUT_CONFIG_BAYER_METHOD_1, IMAGE_CONVERT_OUTPUT_OPERATION operation = IMAGE_CONVERT_OUTPUT_OPERATION.IMAGE_CONVERT_OUTPUT_OPERATION_COPY, int quality = 0)
     {
       using (var ci = IcIn)
-      using (var input = new ImageConvertOutputWrapper(((ImageConvertInputVersion1)ci).width, ((ImageConvertInputVersion1)ci).height, outputPtr, format, config, operation, quality, outputSize))
+      using (var output = new ImageConvertOutputWrapper(((ImageConvertInputVersion1)ci).width, ((ImageConvertInputVersion1)ci).height, outputPtr, format, config, operation, quality, outputSize))
       {
-        _grabber.GenTL.ImageConvert(ci, input);
-        return input.ConvertedDataSize ?? outputSize;
+        _grabber.GenTL.ImageConvert(ci, output);
+        return output.ConvertedDataSize ?? outputSize;
       }
     }
 
@@ -108,10 +108,10 @@ namespace Euresys.EGrabber
       using (var ci = IcIn)
       {
         var co = new ConvertedBuffer(_grabber.GenTL, ((ImageConvertInputVersion1)ci).width, ((ImageConvertInputVersion1)ci).height, format);
-        using (var input = new ImageConvertOutputWrapper(co.ci.width, co.ci.height, co.ci.pixels, format, config, operation, quality, co.BufferSize))
+        using (var output = new ImageConvertOutputWrapper(co.ci.width, co.ci.height, co.ci.pixels, format, config, operation, quality, co.BufferSize))
         {
-          _grabber.GenTL.ImageConvert(ci, input, roi.ToInternalImageConvertRoi());
-          co.UpdateBufferSize(input.ConvertedDataSize ?? co.BufferSize);
+          _grabber.GenTL.ImageConvert(ci, output, roi.ToInternalImageConvertRoi());
+          co.UpdateBufferSize(output.ConvertedDataSize ?? co.BufferSize);
         }
         return co;
       }
@@ -129,10 +129,10 @@ namespace Euresys.EGrabber
     public int ConvertTo(string format, IntPtr outputPtr, int outputSize, IMAGE_CONVERT_OUTPUT_CONFIG config, IMAGE_CONVERT_OUTPUT_OPERATION operation, int quality, ImageConvertRoi roi)
     {
       using (var ci = IcIn)
-      using (var input = new ImageConvertOutputWrapper(((ImageConvertInputVersion1)ci).width, ((ImageConvertInputVersion1)ci).height, outputPtr, format, config, operation, quality, outputSize))
+      using (var output = new ImageConvertOutputWrapper(((ImageConvertInputVersion1)ci).width, ((ImageConvertInputVersion1)ci).height, outputPtr, format, config, operation, quality, outputSize))
       {
-        _grabber.GenTL.ImageConvert(ci, input, roi.ToInternalImageConvertRoi());
-        return input.ConvertedDataSize ?? outputSize;
+        _grabber.GenTL.ImageConvert(ci, output, roi.ToInternalImageConvertRoi());
+        return output.ConvertedDataSize ?? outputSize;
       }
     }
 

@@ -53,40 +53,40 @@ namespace Euresys.EGrabber
     public ConvertedBuffer Convert(string format, IMAGE_CONVERT_OUTPUT_CONFIG config = IMAGE_CONVERT_OUTPUT_CONFIG.IMAGE_CONVERT_OUTPUT_CONFIG_BAYER_METHOD_1, IMAGE_CONVERT_OUTPUT_OPERATION operation = IMAGE_CONVERT_OUTPUT_OPERATION.IMAGE_CONVERT_OUTPUT_OPERATION_COPY, int quality = 0)
     {
       var co = new ConvertedBuffer(_gentl, ci.width, ci.height, format);
-      using (var input = new ImageConvertOutputWrapper(co.ci.width, co.ci.height, co.ci.pixels, format, config, operation, quality, co.BufferSize))
+      using (var output = new ImageConvertOutputWrapper(co.ci.width, co.ci.height, co.ci.pixels, format, config, operation, quality, co.BufferSize))
       {
-        _gentl.ImageConvert(ci, input);
-        co.UpdateBufferSize(input.ConvertedDataSize ?? co.BufferSize);
+        _gentl.ImageConvert(ci, output);
+        co.UpdateBufferSize(output.ConvertedDataSize ?? co.BufferSize);
       }
       return co;
     }
 
     public int ConvertTo(string format, IntPtr outputPtr, int outputSize, IMAGE_CONVERT_OUTPUT_CONFIG config = IMAGE_CONVERT_OUTPUT_CONFIG.IMAGE_CONVERT_OUTPUT_CONFIG_BAYER_METHOD_1, IMAGE_CONVERT_OUTPUT_OPERATION operation = IMAGE_CONVERT_OUTPUT_OPERATION.IMAGE_CONVERT_OUTPUT_OPERATION_COPY, int quality = 0)
     {
-      using (var input = new ImageConvertOutputWrapper(ci.width, ci.height, outputPtr, format, config, operation, quality, outputSize))
+      using (var output = new ImageConvertOutputWrapper(ci.width, ci.height, outputPtr, format, config, operation, quality, outputSize))
       {
-        _gentl.ImageConvert(ci, input);
-        return input.ConvertedDataSize ?? outputSize;
+        _gentl.ImageConvert(ci, output);
+        return output.ConvertedDataSize ?? outputSize;
       }
     }
 
     public ConvertedBuffer Convert(string format, IMAGE_CONVERT_OUTPUT_CONFIG config, IMAGE_CONVERT_OUTPUT_OPERATION operation, int quality, ImageConvertRoi roi)
     {
       var co = new ConvertedBuffer(_gentl, ci.width, ci.height, format);
-      using (var input = new ImageConvertOutputWrapper(co.ci.width, co.ci.height, co.ci.pixels, format, config, operation, quality, co.BufferSize))
+      using (var output = new ImageConvertOutputWrapper(co.ci.width, co.ci.height, co.ci.pixels, format, config, operation, quality, co.BufferSize))
       {
-        _gentl.ImageConvert(ci, input, roi.ToInternalImageConvertRoi());
-        co.UpdateBufferSize(input.ConvertedDataSize ?? co.BufferSize);
+        _gentl.ImageConvert(ci, output, roi.ToInternalImageConvertRoi());
+        co.UpdateBufferSize(output.ConvertedDataSize ?? co.BufferSize);
       }
       return co;
     }
 
     public int ConvertTo(string format, IntPtr outputPtr, int outputSize, IMAGE_CONVERT_OUTPUT_CONFIG config, IMAGE_CONVERT_OUTPUT_OPERATION operation, int quality, ImageConvertRoi roi)
     {
-      using (var input = new ImageConvertOutputWrapper(ci.width, ci.height, outputPtr, format, config, operation, quality, outputSize))
+      using (var output = new ImageConvertOutputWrapper(ci.width, ci.height, outputPtr, format, config, operation, quality, outputSize))
       {
-        _gentl.ImageConvert(ci, input, roi.ToInternalImageConvertRoi());
-        return input.ConvertedDataSize ?? outputSize;
+        _gentl.ImageConvert(ci, output, roi.ToInternalImageConvertRoi());
+        return output.ConvertedDataSize ?? outputSize;
       }
     }
 

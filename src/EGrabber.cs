@@ -337,7 +337,7 @@ namespace Euresys.EGrabber
             NativeMethods.Eur_EGrabber_CallbackOnDemand_cancelPop(Box);
         }
 
-        static readonly Dictionary<EventType, EventTypeOperations> _eventNameLookup = new Dictionary<EventType, EventTypeOperations>
+        static readonly Dictionary<EventType, EventTypeOperations> _eventTypeOperations = new Dictionary<EventType, EventTypeOperations>
         {
             {
                 EventType.DataStreamData, new EventTypeOperations
@@ -467,17 +467,17 @@ namespace Euresys.EGrabber
 
         public void EnableEvent(EventType eventType)
         {
-            DoEvent(eventType, (flag) => _eventNameLookup[flag].enableEvent(Box));
+            DoEvent(eventType, (flag) => _eventTypeOperations[flag].enableEvent(Box));
         }
 
         public void DisableEvent(EventType eventType)
         {
-            DoEvent(eventType, (flag) => _eventNameLookup[flag].disableEvent(Box));
+            DoEvent(eventType, (flag) => _eventTypeOperations[flag].disableEvent(Box));
         }
 
         public void FlushEvent(EventType eventType)
         {
-            DoEvent(eventType, (flag) => _eventNameLookup[flag].flushEvent(Box));
+            DoEvent(eventType, (flag) => _eventTypeOperations[flag].flushEvent(Box));
         }
 
         public ulong ProcessEvent(EventType eventType, ulong timeout = ulong.MaxValue)
@@ -571,7 +571,7 @@ namespace Euresys.EGrabber
             {
                 if (eventType.HasFlag(flag))
                 {
-                    filter |= _eventNameLookup[flag].eventFilter();
+                    filter |= _eventTypeOperations[flag].eventFilter();
                 }
             }
             return filter;
@@ -1008,15 +1008,15 @@ namespace Euresys.EGrabber
                     }
                 case 7:
                     {
-                        using var cxpDeviceErrorData = new ScopedBoxRef<Eur_CxpDeviceData>();
-                        NativeMethods.Eur_OneOfAll_at_position_7(oneof, out cxpDeviceErrorData.Box);
-                        return (new CxpDeviceData(cxpDeviceErrorData));
+                        using var cxpDeviceData = new ScopedBoxRef<Eur_CxpDeviceData>();
+                        NativeMethods.Eur_OneOfAll_at_position_7(oneof, out cxpDeviceData.Box);
+                        return (new CxpDeviceData(cxpDeviceData));
                     }
                 case 8:
                     {
-                        using var remoteDeviceErrorData = new ScopedBoxRef<Eur_RemoteDeviceData>();
-                        NativeMethods.Eur_OneOfAll_at_position_8(oneof, out remoteDeviceErrorData.Box);
-                        return (new RemoteDeviceData(remoteDeviceErrorData));
+                        using var remoteDeviceData = new ScopedBoxRef<Eur_RemoteDeviceData>();
+                        NativeMethods.Eur_OneOfAll_at_position_8(oneof, out remoteDeviceData.Box);
+                        return (new RemoteDeviceData(remoteDeviceData));
                     }
                 default:
                     throw new NotImplementedException($"Unknown OneOfAll event type at position {position}");
@@ -1174,9 +1174,9 @@ namespace Euresys.EGrabber
             {
                 if (RuntimeInformation.IsOSPlatform(OSPlatform.OSX))
                 {
-                    if (GetBufferInfoClass.Instance is IGetBufferInfo<InfoCommandInfo> helper2)
+                    if (GetBufferInfoClass.Instance is IGetBufferInfo<InfoCommandInfo> infoHelper)
                     {
-                        InfoCommandInfo info = helper2.GetInfo(grabber, bufferIndex, cmd);
+                        InfoCommandInfo info = infoHelper.GetInfo(grabber, bufferIndex, cmd);
                         if (info.DataType == INFO_DATATYPE.INFO_DATATYPE_SIZET)
                         {
                             NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__size_t__from__size_t__BUFFER_INFO_CMD(

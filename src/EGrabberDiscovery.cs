@@ -65,8 +65,8 @@ namespace Euresys.EGrabber {
     public int CameraCount {
       get {
         NativeMethods.Eur_EGrabberDiscovery_cameraCount(
-          _egrabberDiscovery.Box, out int gcount);
-        return gcount;
+          _egrabberDiscovery.Box, out int ccount);
+        return ccount;
       }
     }
 

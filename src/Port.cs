@@ -279,23 +279,23 @@ namespace Euresys.EGrabber
     public void AttachEvent(UInt64 eventId, byte[] userData)
     {
       var pData = default(GCHandle);
-      var pThis = IntPtr.Zero;
-      var thisSize = 0UL;
+      var pUserData = IntPtr.Zero;
+      var userDataSize = 0UL;
       if (userData != null)
       {
         pData = GCHandle.Alloc(userData, GCHandleType.Pinned);
-        pThis = pData.AddrOfPinnedObject();
-        thisSize = (ulong)userData.Length;
+        pUserData = pData.AddrOfPinnedObject();
+        userDataSize = (ulong)userData.Length;
       }
       try
       {
         if (_portHandle == null)
         {
-          AttachEventOnModule(_grabber, eventId, pThis, userData != null ? (ulong)userData.Length : 0);
+          AttachEventOnModule(_grabber, eventId, pUserData, userData != null ? (ulong)userData.Length : 0);
         }
         else
         {
-          NativeMethods.Eur_EGenTL_genapiAttachEvent__from__PORT_HANDLE__uint64_t__void_p__size_t(_grabber.GenTL.Box, _portHandle, eventId, pThis, SizeT.FromUlong(thisSize));
+          NativeMethods.Eur_EGenTL_genapiAttachEvent__from__PORT_HANDLE__uint64_t__void_p__size_t(_grabber.GenTL.Box, _portHandle, eventId, pUserData, SizeT.FromUlong(userDataSize));
         }
       }
       finally

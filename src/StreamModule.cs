@@ -321,25 +321,25 @@ namespace Euresys.EGrabber
             }
             InfoCommandInfo IGetInfo<InfoCommandInfo>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, STREAM_INFO_CMD cmd)
             {
-                using (ScopedBoxRef<Eur_InfoCommandInfo> array = new ScopedBoxRef<Eur_InfoCommandInfo>())
+                using (ScopedBoxRef<Eur_InfoCommandInfo> info = new ScopedBoxRef<Eur_InfoCommandInfo>())
                 {
                     NativeMethods.Eur_EGenTL_dsGetInfo__as__InfoCommandInfo__from__DS_HANDLE__STREAM_INFO_CMD(
                                     grabber.GenTL.Box,
                                     (DS_HANDLE)portHandle,
                                     cmd,
-                                    out array.Box);
-                    return new InfoCommandInfo(array);
+                                    out info.Box);
+                    return new InfoCommandInfo(info);
                 }
             }
             InfoCommandInfo IGetInfo<InfoCommandInfo>.GetInfo(EGrabber grabber, STREAM_INFO_CMD cmd)
             {
-                using (ScopedBoxRef<Eur_InfoCommandInfo> array = new ScopedBoxRef<Eur_InfoCommandInfo>())
+                using (ScopedBoxRef<Eur_InfoCommandInfo> info = new ScopedBoxRef<Eur_InfoCommandInfo>())
                 {
                     NativeMethods.Eur_EGrabber_CallbackOnDemand_getInfo__as__InfoCommandInfo__on__StreamModule__from__int32_t(
                                     grabber.Box,
                                     (int)cmd,
-                                    out array.Box);
-                    return new InfoCommandInfo(array);
+                                    out info.Box);
+                    return new InfoCommandInfo(info);
                 }
             }
 
