@@ -225,7 +225,7 @@ namespace Euresys.EGrabber
         override internal void GcWritePortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size)
             { NativeMethods.Eur_EGrabber_CallbackOnDemand_gcWritePortData__on__DeviceModule__from__uint64_t__void_p__size_t(grabber.Box, address, pData, SizeT.FromUlong(size)); }
 
-        override internal void GCReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out BoxRef<Euresys.EGrabber.Internal.std_string> str)
+        override internal void GcReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out BoxRef<Euresys.EGrabber.Internal.std_string> str)
             { NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortString__on__DeviceModule__from__uint64_t__size_t(grabber.Box, address, SizeT.FromUlong(size), out str); }
 
         private class ModuleFeatureClass : Port.IModuleFeature<Int64>, Port.IModuleFeature<Double>, Port.IModuleFeature<String>, Port.IModuleFeature<String[]>

@@ -185,7 +185,7 @@ namespace Euresys.EGrabber
         public uint ImageGetPixelFormatValue(string format)
         {
             using var _format = new AllocCString(format);
-            NativeMethods.Eur_EGenTL_imageGetPixelFormatValue__from__const_char_p__unsigned_int(_egentl.Box, _format, 4u, out var _result);
+            NativeMethods.Eur_EGenTL_imageGetPixelFormatValue__from__const_char_p__unsigned_int(_egentl.Box, _format, (uint)PIXELFORMAT_NAMESPACE_ID.PIXELFORMAT_NAMESPACE_PFNC_32BIT, out var _result);
             return _result;
         }
 

@@ -281,7 +281,7 @@ namespace Euresys.EGrabber
             }
         }
 
-        public void Memento(string text, byte verbosity = 5, byte kind = 0)
+        public void Memento(string text, byte verbosity = Constants.MEMENTO_VERBOSITY_INFO, byte kind = 0)
         {
             using (var textCStr = new AllocCString(text))
             {

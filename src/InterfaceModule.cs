@@ -40,7 +40,7 @@ namespace Euresys.EGrabber {
       }
       string Module<INTERFACE_INFO_CMD>.IGetInfo<string>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         using( var n = new ScopedBoxRef<std_string>( ) ) {
-          NativeMethods.Eur_EGenTL_ifGetInfo__as__std_string__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out n.Box );
+          NativeMethods.Eur_EGenTL_ifGetInfo__as__std_string__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out n.Box );
           return n.Box.AsString( );
         }
       }
@@ -52,7 +52,7 @@ namespace Euresys.EGrabber {
       }
       float Module<INTERFACE_INFO_CMD>.IGetInfo<float>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         float result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__float__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__float__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -63,7 +63,7 @@ namespace Euresys.EGrabber {
       }
       UInt64 Module<INTERFACE_INFO_CMD>.IGetInfo<UInt64>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         UInt64 result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__uint64_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__uint64_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -74,7 +74,7 @@ namespace Euresys.EGrabber {
       }
       UInt32 Module<INTERFACE_INFO_CMD>.IGetInfo<UInt32>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         UInt32 result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__uint32_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__uint32_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -85,7 +85,7 @@ namespace Euresys.EGrabber {
       }
       UInt16 Module<INTERFACE_INFO_CMD>.IGetInfo<UInt16>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         UInt16 result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__uint16_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__uint16_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -96,7 +96,7 @@ namespace Euresys.EGrabber {
       }
       Byte Module<INTERFACE_INFO_CMD>.IGetInfo<Byte>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         Byte result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__uint8_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__uint8_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
       
@@ -107,7 +107,7 @@ namespace Euresys.EGrabber {
       }
       SByte Module<INTERFACE_INFO_CMD>.IGetInfo<SByte>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         SByte result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__int8_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__int8_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -118,7 +118,7 @@ namespace Euresys.EGrabber {
       }
       short Module<INTERFACE_INFO_CMD>.IGetInfo<short>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         short result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__int16_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__int16_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -129,7 +129,7 @@ namespace Euresys.EGrabber {
       }
       Int32 Module<INTERFACE_INFO_CMD>.IGetInfo<Int32>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         Int32 result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__int32_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__int32_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -140,7 +140,7 @@ namespace Euresys.EGrabber {
       }
       Int64 Module<INTERFACE_INFO_CMD>.IGetInfo<Int64>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         Int64 result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__int64_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__int64_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -151,7 +151,7 @@ namespace Euresys.EGrabber {
       }
       bool Module<INTERFACE_INFO_CMD>.IGetInfo<bool>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         bool result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__bool8_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__bool8_t__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -162,7 +162,7 @@ namespace Euresys.EGrabber {
       }
       double Module<INTERFACE_INFO_CMD>.IGetInfo<double>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         double result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__double__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__double__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -173,7 +173,7 @@ namespace Euresys.EGrabber {
       }
       IntPtr Module<INTERFACE_INFO_CMD>.IGetInfo<IntPtr>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         IntPtr result;
-        NativeMethods.Eur_EGenTL_ifGetInfo__as__void_ptr__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out result );
+        NativeMethods.Eur_EGenTL_ifGetInfo__as__void_ptr__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out result );
         return result;
       }
 
@@ -188,7 +188,7 @@ namespace Euresys.EGrabber {
       }
       byte[] Module<INTERFACE_INFO_CMD>.IGetInfo<byte[]>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         using( var vec = new ScopedBoxRef<std_vector_char>( ) ) {
-          NativeMethods.Eur_EGenTL_ifGetInfo__as__std_vector_char__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out vec.Box );
+          NativeMethods.Eur_EGenTL_ifGetInfo__as__std_vector_char__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out vec.Box );
           CString srcAddr = null;
           SizeT srcSize = SizeT.Zero;
           NativeMethods.from_box_std_vector_char__from__const_char_pp__size_t_p( vec, ref srcAddr, ref srcSize );
@@ -198,7 +198,7 @@ namespace Euresys.EGrabber {
 
       InfoCommandInfo Module<INTERFACE_INFO_CMD>.IGetInfo<InfoCommandInfo>.GetInfo( EGrabber grabber, PORT_HANDLE portHandle, INTERFACE_INFO_CMD cmd ) {
         using( var nativeInfoCommandInfoBoxRef = new ScopedBoxRef<Eur_InfoCommandInfo>( ) ) {
-          NativeMethods.Eur_EGenTL_ifGetInfo__as__InfoCommandInfo__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)(Object)portHandle, cmd, out nativeInfoCommandInfoBoxRef.Box );
+          NativeMethods.Eur_EGenTL_ifGetInfo__as__InfoCommandInfo__from__IF_HANDLE__INTERFACE_INFO_CMD( grabber.GenTL.Box, (IF_HANDLE)portHandle, cmd, out nativeInfoCommandInfoBoxRef.Box );
           return new InfoCommandInfo( nativeInfoCommandInfoBoxRef );
         }
       }
@@ -232,7 +232,7 @@ namespace Euresys.EGrabber {
           pData,
           SizeT.FromUlong( size ) );
     }
-    internal override void GCReadPortStringOnModule(
+    internal override void GcReadPortStringOnModule(
         EGrabber grabber,
         UInt64 address,
         UInt64 size,

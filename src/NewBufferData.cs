@@ -28,8 +28,8 @@ namespace Euresys.EGrabber
 
         public ulong Timestamp { get { return _newBufferData.timestamp; } }
         internal HANDLE_PTR Owner { get { return _newBufferData.owner; } }
-        internal ulong OwnerType { get { return (ulong)_newBufferData.ownerType; } }
-        internal ulong BufferId { get { return (ulong)_newBufferData.bufferId; } }
+        internal ulong OwnerType { get { return _newBufferData.ownerType; } }
+        internal ulong BufferId { get { return _newBufferData.bufferId; } }
         internal Internal.Euresys_NewBufferData EuresysNewBufferData { get { return _newBufferData; } }
 
     }

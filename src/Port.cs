@@ -27,8 +27,7 @@ namespace Euresys.EGrabber
         }
         else
         {
-          var sizeT = SizeT.FromUlong(size);
-          NativeMethods.Eur_EGenTL_gcReadPortData__from__PORT_HANDLE__uint64_t__void_p__size_t(_grabber.GenTL.Box, _portHandle, address, pData.AddrOfPinnedObject(), sizeT);
+          NativeMethods.Eur_EGenTL_gcReadPortData__from__PORT_HANDLE__uint64_t__void_p__size_t(_grabber.GenTL.Box, _portHandle, address, pData.AddrOfPinnedObject(), SizeT.FromUlong(size));
         }
       }
       finally
@@ -49,8 +48,7 @@ namespace Euresys.EGrabber
         }
         else
         {
-          var sizeT = SizeT.FromLong(data.Length);
-          NativeMethods.Eur_EGenTL_gcWritePortData__from__PORT_HANDLE__uint64_t__void_p__size_t(_grabber.GenTL.Box, _portHandle, address, pData.AddrOfPinnedObject(), sizeT);
+          NativeMethods.Eur_EGenTL_gcWritePortData__from__PORT_HANDLE__uint64_t__void_p__size_t(_grabber.GenTL.Box, _portHandle, address, pData.AddrOfPinnedObject(), SizeT.FromLong(data.Length));
         }
       }
       finally
@@ -65,12 +63,11 @@ namespace Euresys.EGrabber
       {
         if (_portHandle == null)
         {
-          GCReadPortStringOnModule(_grabber, address, size, out str.Box);
+          GcReadPortStringOnModule(_grabber, address, size, out str.Box);
         }
         else
         {
-          var sizeT = SizeT.FromUlong(size);
-          NativeMethods.Eur_EGenTL_gcReadPortString__from__PORT_HANDLE__uint64_t__size_t(_grabber.GenTL.Box, _portHandle, address, sizeT, out str.Box);
+          NativeMethods.Eur_EGenTL_gcReadPortString__from__PORT_HANDLE__uint64_t__size_t(_grabber.GenTL.Box, _portHandle, address, SizeT.FromUlong(size), out str.Box);
         }
         return str.Box.AsString();
       }
@@ -353,7 +350,7 @@ namespace Euresys.EGrabber
 
     internal abstract void GcReadPortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size);
     internal abstract void GcWritePortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size);
-    internal abstract void GCReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out BoxRef<std_string> str);
+    internal abstract void GcReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out BoxRef<std_string> str);
     internal abstract IModuleFeature<T> GetFeatureOnModule<T>();
     internal abstract void SetFeatureRegisterOnModule(EGrabber grabber, CString feature, IntPtr value, ulong size);
     internal abstract void GetFeatureRegisterOnModule(EGrabber grabber, CString feature, IntPtr value, ulong size);

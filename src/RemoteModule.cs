@@ -10,15 +10,15 @@ namespace Euresys.EGrabber
 
         internal override void GcWritePortOnModule(EGrabber grabber, ulong address, System.IntPtr pData, ulong size)
         {
-            Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_gcWritePortData__on__RemoteModule__from__uint64_t__void_p__size_t(grabber.Box, (System.UInt64)address, pData, Internal.SizeT.FromUlong(size));
+            Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_gcWritePortData__on__RemoteModule__from__uint64_t__void_p__size_t(grabber.Box, address, pData, Internal.SizeT.FromUlong(size));
         }
         internal override void GcReadPortOnModule(EGrabber grabber, ulong address, System.IntPtr pData, ulong size)
         {
-            Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortData__on__RemoteModule__from__uint64_t__void_p__size_t(grabber.Box, (System.UInt64)address, pData, Internal.SizeT.FromUlong(size));
+            Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortData__on__RemoteModule__from__uint64_t__void_p__size_t(grabber.Box, address, pData, Internal.SizeT.FromUlong(size));
         }
-        internal override void GCReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out Internal.BoxRef<Internal.std_string> str)
+        internal override void GcReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out Internal.BoxRef<Internal.std_string> str)
         {
-            Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortString__on__RemoteModule__from__uint64_t__size_t(grabber.Box, (System.UInt64)address, Internal.SizeT.FromUlong(size), out str);
+            Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortString__on__RemoteModule__from__uint64_t__size_t(grabber.Box, address, Internal.SizeT.FromUlong(size), out str);
         }
 
         internal override IModuleFeature<T> GetFeatureOnModule<T>() { return ModuleFeatureClass.Instance as IModuleFeature<T>; }

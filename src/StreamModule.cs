@@ -365,7 +365,7 @@ namespace Euresys.EGrabber
                             pData,
                             SizeT.FromUlong(size));
         }
-        internal override void GCReadPortStringOnModule(EGrabber grabber, UInt64 address, UInt64 size, out BoxRef<std_string> str)
+        internal override void GcReadPortStringOnModule(EGrabber grabber, UInt64 address, UInt64 size, out BoxRef<std_string> str)
         {
             NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortString__on__StreamModule__from__uint64_t__size_t(
                                     grabber.Box,

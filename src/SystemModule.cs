@@ -283,7 +283,7 @@ namespace Euresys
             {
                 NativeMethods.Eur_EGrabber_CallbackOnDemand_gcWritePortData__on__SystemModule__from__uint64_t__void_p__size_t(grabber.Box, address, pData, SizeT.FromUlong(size));
             }
-            internal override void GCReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out BoxRef<std_string> str)
+            internal override void GcReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out BoxRef<std_string> str)
             {
                 NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortString__on__SystemModule__from__uint64_t__size_t(grabber.Box, address, SizeT.FromUlong(size), out str);
             }

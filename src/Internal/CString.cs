@@ -14,16 +14,16 @@ namespace Euresys.EGrabber.Internal
         public VOID_PTR Get() { return ptr; }
         unsafe public string ReadUTF8(int nbytes)
         {
-            return Encoding.UTF8.GetString((byte*)((IntPtr)ptr).ToPointer(), nbytes);
+            return Encoding.UTF8.GetString((byte*)ptr.ToPointer(), nbytes);
         }
         unsafe public string ReadUTF8(SizeT nbytes)
         {
-            return Encoding.UTF8.GetString((byte*)((IntPtr)ptr).ToPointer(), (int)(UInt64)nbytes);
+            return Encoding.UTF8.GetString((byte*)ptr.ToPointer(), (int)(UInt64)nbytes);
         }
         unsafe public string ReadUTF8()
         {
             Int32 nbytes = 0;
-            while (((byte*)((IntPtr)ptr).ToPointer())[nbytes] != 0) ++nbytes;
+            while (((byte*)ptr.ToPointer())[nbytes] != 0) ++nbytes;
             return ReadUTF8(nbytes);
         }
         public byte[] ToBytes(SizeT nbytes)

@@ -70,7 +70,7 @@ internal static class ErrorHandler
             var returned = SizeT.Zero;
             var expected = SizeT.Zero;
             NativeMethods.from_box_Eur_unexpected_data_size__from__size_t_p__size_t_p(box, ref returned, ref expected);
-            throw new UnexpectedDataSize((ulong) returned, (ulong) expected);
+            throw new UnexpectedDataSize(returned, expected);
         }
     }
 
@@ -121,15 +121,14 @@ internal static class ErrorHandler
             var parameters = new List<object>();
             for(SizeT i = SizeT.Zero; (long) i < (long) parameters_count; ++i)
             {
-                var index = i;
                 GENAPI_ERROR_PARAMETER_TYPE ptype;
-                NativeMethods.Eur_genapi_error_parameter_type__from__size_t(box, index, out ptype);
+                NativeMethods.Eur_genapi_error_parameter_type__from__size_t(box, i, out ptype);
                 switch(ptype)
                 {
                     case GENAPI_ERROR_PARAMETER_TYPE.GENAPI_ERROR_PARAMETER_TYPE_STRING:
                         using(var box2 = new ScopedBoxRef<std_string>())
                         {
-                            NativeMethods.Eur_genapi_error_string_parameter__as__std_string__from__size_t(box, index, out box2.Box);
+                            NativeMethods.Eur_genapi_error_string_parameter__as__std_string__from__size_t(box, i, out box2.Box);
                             CString str;
                             NativeMethods.std_string_c_str(box2, out str);
                             parameters.Add(str.ReadUTF8());
@@ -138,14 +137,14 @@ internal static class ErrorHandler
                     case GENAPI_ERROR_PARAMETER_TYPE.GENAPI_ERROR_PARAMETER_TYPE_INTEGER:
                         {
                             long value;
-                            NativeMethods.Eur_genapi_error_integer_parameter__from__size_t(box, index, out value);
+                            NativeMethods.Eur_genapi_error_integer_parameter__from__size_t(box, i, out value);
                             parameters.Add(value);
                         }
                         break;
                     case GENAPI_ERROR_PARAMETER_TYPE.GENAPI_ERROR_PARAMETER_TYPE_FLOAT:
                         {
                             double value;
-                            NativeMethods.Eur_genapi_error_float_parameter__from__size_t(box, index, out value);
+                            NativeMethods.Eur_genapi_error_float_parameter__from__size_t(box, i, out value);
                             parameters.Add(value);
                         }
                         break;
