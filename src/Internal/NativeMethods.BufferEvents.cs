@@ -4,7 +4,7 @@ namespace Euresys.EGrabber.Internal
 
 	internal static partial class NativeMethods
 	{
-		public static void Eur_EGrabber_CallbackOnDemand_cancelEvent__with__DeviceErrorData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_cancelEvent__with__DeviceErrorData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -17,7 +17,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_cancelEvent__with__CxpDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_cancelEvent__with__CxpDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -30,7 +30,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_cancelEvent__with__RemoteDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_cancelEvent__with__RemoteDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -43,7 +43,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_cancelEvent__with__Any(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_cancelEvent__with__Any(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -56,7 +56,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__NewBufferData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__NewBufferData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -69,7 +69,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__IoToolboxData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__IoToolboxData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -82,7 +82,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__CicData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__CicData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -95,7 +95,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__DataStreamData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__DataStreamData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -108,7 +108,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__CxpInterfaceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__CxpInterfaceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -121,7 +121,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__DeviceErrorData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__DeviceErrorData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -134,7 +134,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__CxpDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__CxpDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -147,7 +147,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__RemoteDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__RemoteDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -160,7 +160,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__Any(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCount__with__Any(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -173,7 +173,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_onNewBufferEvent__from__Eur_NewBufferData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_NewBufferData> ref_data) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_onNewBufferEvent__from__Eur_NewBufferData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_NewBufferData> ref_data)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -186,7 +186,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_onIoToolboxEvent__from__Eur_IoToolboxData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_IoToolboxData> ref_data) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_onIoToolboxEvent__from__Eur_IoToolboxData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_IoToolboxData> ref_data)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -199,7 +199,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_onCicEvent__from__Eur_CicData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_CicData> ref_data) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_onCicEvent__from__Eur_CicData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_CicData> ref_data)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -212,7 +212,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_onDataStreamEvent__from__Eur_DataStreamData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_DataStreamData> ref_data) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_onDataStreamEvent__from__Eur_DataStreamData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_DataStreamData> ref_data)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -225,7 +225,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_onCxpInterfaceEvent__from__Eur_CxpInterfaceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_CxpInterfaceData> ref_data) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_onCxpInterfaceEvent__from__Eur_CxpInterfaceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_CxpInterfaceData> ref_data)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -238,7 +238,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_onDeviceErrorEvent__from__Eur_DeviceErrorData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_DeviceErrorData> ref_data) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_onDeviceErrorEvent__from__Eur_DeviceErrorData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_DeviceErrorData> ref_data)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -251,7 +251,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_onCxpDeviceEvent__from__Eur_CxpDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_CxpDeviceData> ref_data) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_onCxpDeviceEvent__from__Eur_CxpDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_CxpDeviceData> ref_data)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -264,7 +264,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_onRemoteDeviceEvent__from__Eur_RemoteDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_RemoteDeviceData> ref_data) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_onRemoteDeviceEvent__from__Eur_RemoteDeviceData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_RemoteDeviceData> ref_data)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -277,7 +277,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getLastEventGrabberIndex(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out int returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getLastEventGrabberIndex(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out int returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -290,7 +290,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_shutdown(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_shutdown(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -303,7 +303,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_push__from__Eur_NewBufferData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_NewBufferData> ref_buffer) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_push__from__Eur_NewBufferData(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_NewBufferData> ref_buffer)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -316,7 +316,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_popEventFilter__from__size_t__uint64_t__Eur_OneOfAll__int_p(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter, ulong timeout, BoxRef<Eur_OneOfAll> ref_oneOf, ref int position, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_popEventFilter__from__size_t__uint64_t__Eur_OneOfAll__int_p(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter, ulong timeout, BoxRef<Eur_OneOfAll> ref_oneOf, ref int position, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -329,7 +329,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_processEventFilter__from__size_t__uint64_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter, ulong timeout, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_processEventFilter__from__size_t__uint64_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter, ulong timeout, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -342,7 +342,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_processEventFilter__from__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_processEventFilter__from__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -355,7 +355,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_cancelEventFilter__from__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_cancelEventFilter__from__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -368,7 +368,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCountFilter__from__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getPendingEventCountFilter__from__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, SizeT eventFilter, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -381,7 +381,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_announceBusBuffer__from__uint64_t__size_t__void_p(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, ulong busAddress, SizeT size, IntPtr userPointer, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_announceBusBuffer__from__uint64_t__size_t__void_p(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, ulong busAddress, SizeT size, IntPtr userPointer, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -394,7 +394,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_announceBusBuffer__from__uint64_t__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, ulong busAddress, SizeT size, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_announceBusBuffer__from__uint64_t__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, ulong busAddress, SizeT size, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -407,7 +407,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_announceNvidiaRdmaBuffer__from__void_p__size_t__void_p(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, IntPtr deviceAddress, SizeT size, IntPtr userPointer, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_announceNvidiaRdmaBuffer__from__void_p__size_t__void_p(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, IntPtr deviceAddress, SizeT size, IntPtr userPointer, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -420,7 +420,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_announceNvidiaRdmaBuffer__from__void_p__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, IntPtr deviceAddress, SizeT size, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_announceNvidiaRdmaBuffer__from__void_p__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, IntPtr deviceAddress, SizeT size, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -432,7 +432,7 @@ namespace Euresys.EGrabber.Internal
 				System.Threading.Thread.EndThreadAffinity();
 			}
 		}
-		public static void Eur_EGrabber_CallbackOnDemand_getSystemPort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getSystemPort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -444,7 +444,7 @@ namespace Euresys.EGrabber.Internal
 				System.Threading.Thread.EndThreadAffinity();
 			}
 		}
-		public static void Eur_EGrabber_CallbackOnDemand_getInterfacePort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getInterfacePort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -456,7 +456,7 @@ namespace Euresys.EGrabber.Internal
 				System.Threading.Thread.EndThreadAffinity();
 			}
 		}
-		public static void Eur_EGrabber_CallbackOnDemand_getDevicePort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getDevicePort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -468,7 +468,7 @@ namespace Euresys.EGrabber.Internal
 				System.Threading.Thread.EndThreadAffinity();
 			}
 		}
-		public static void Eur_EGrabber_CallbackOnDemand_getStreamPort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getStreamPort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -480,7 +480,7 @@ namespace Euresys.EGrabber.Internal
 				System.Threading.Thread.EndThreadAffinity();
 			}
 		}
-		public static void Eur_EGrabber_CallbackOnDemand_getRemotePort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_getRemotePort__from__int(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, int ix, out PORT_HANDLE returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -493,7 +493,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_EGrabber_CallbackOnDemand_destroy(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox) // throws EGrabberException
+		public static void Eur_EGrabber_CallbackOnDemand_destroy(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -505,7 +505,7 @@ namespace Euresys.EGrabber.Internal
 				System.Threading.Thread.EndThreadAffinity();
 			}
 		}
-		public static void Eur_Buffer_create__from__Eur_NewBufferData(BoxRef<Eur_NewBufferData> ref_data, out BoxRef<Eur_Buffer> bufferBox) // throws EGrabberException
+		public static void Eur_Buffer_create__from__Eur_NewBufferData(BoxRef<Eur_NewBufferData> ref_data, out BoxRef<Eur_Buffer> bufferBox)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -518,7 +518,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_push__from__Eur_EGrabberBase(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber) // throws EGrabberException
+		public static void Eur_Buffer_push__from__Eur_EGrabberBase(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -531,7 +531,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__size_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out SizeT returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__size_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out SizeT returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -544,7 +544,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__int8_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out SByte returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__int8_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out SByte returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -557,7 +557,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__int16_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Int16 returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__int16_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Int16 returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -570,7 +570,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__int32_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Int32 returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__int32_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Int32 returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -583,7 +583,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__int64_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Int64 returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__int64_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Int64 returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -596,7 +596,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__uint8_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Byte returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__uint8_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Byte returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -609,7 +609,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__uint16_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out UInt16 returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__uint16_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out UInt16 returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -622,7 +622,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__uint32_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out UInt32 returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__uint32_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out UInt32 returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -635,7 +635,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__uint64_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out UInt64 returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__uint64_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out UInt64 returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -648,7 +648,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__double__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Double returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__double__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Double returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -661,7 +661,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__float__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Single returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__float__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out Single returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -674,7 +674,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__uint8_t_ptr__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out IntPtr returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__uint8_t_ptr__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out IntPtr returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
@@ -687,7 +687,7 @@ namespace Euresys.EGrabber.Internal
 			}
 		}
 
-		public static void Eur_Buffer_getInfo__as__std_string__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out BoxRef<std_string> returnValue) // throws EGrabberException
+		public static void Eur_Buffer_getInfo__as__std_string__from__Eur_EGrabberBase__BUFFER_INFO_CMD(BoxRef<Eur_Buffer> bufferBox, BoxRef<Eur_EGrabberBase> ref_grabber, BUFFER_INFO_CMD cmd, out BoxRef<std_string> returnValue)
 		{
 			System.Threading.Thread.BeginThreadAffinity();
 			try
